@@ -1,0 +1,19 @@
+namespace interop.JalraNex;
+
+/// <summary>
+/// Values start at 1 and each later member is one more than the previous.
+/// </summary>
+public enum InteractionType
+{
+	cmArrowFig = 1,
+	cmFeatureGuide,
+	cmUserControlDialog,
+	cmUserMessage,
+	cmWaitCursor,
+	cmGuideBar,
+	cmDisplayUtils,
+	cmSPManager,
+	cmDisplayFigureFactory,
+	cmCaptureImage,
+	cmToolServices
+}
