@@ -135,8 +135,8 @@ namespace interop.JalraNex
         // IDisposable Member
         public void Dispose()
         {
-            // Call the "destructor"
-            this.Finalize();
+            // Unadvise the remaining sinks, as the destructor does
+            this.ReleaseSinks();
             // Removes the object from the Finalization queue - thus, the destructor will not be called.
             System.GC.SuppressFinalize(this);
         }
