@@ -297,7 +297,7 @@ namespace interop.MeldeZa
 
         public  void Dispose()
         {
-            this.Finalize();
+            this.ReleaseSinks();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -1,0 +1,15 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace interop.MeldeZa;
+
+/// <summary>
+/// Default interface of UcsClass; its members are the ones the dispatch interface _IUcs declares.
+/// </summary>
+[Guid("A9E3167B-DA40-4E2F-8EFC-DA9B386E9061")]
+[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+[ComImport]
+public interface IUcs : _IUcs
+{
+}
