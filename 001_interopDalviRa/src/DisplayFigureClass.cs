@@ -27,6 +27,10 @@ public class DisplayFigureClass : IDisplayFigure, DisplayFigure, IEliteConnectio
 	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	public virtual extern void set_EliteObject([In] ref int pVal);
 
+	public virtual extern RenderOption RenderMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+	public virtual extern double Transparency { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
 	/// <summary>
 	/// Explicit _IDisplayFigure members are reachable only through an interface-typed reference,
 	/// not through the class.

@@ -33,4 +33,6 @@ public class DisplayFigureFactoryClass : IDisplayFigureFactory, DisplayFigureFac
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void Refresh();
+
+	public virtual extern object FigureList { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; }
 }

@@ -38,27 +38,5 @@ namespace interop.DalviRa
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void set_ElitePickItemObj([In] ref int pVal);
-
-		/// <summary>
-		/// Kind of the picked point (for a pick on a face, cmPtClose2Face).
-		/// </summary>
-		[DispId(1610678276)]
-		EPointType DataType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-
-		/// <summary>
-		/// Face parameters U and V of the picked point; they mean something only when Entities
-		/// holds a face.
-		/// </summary>
-		[DispId(1610678277)]
-		double FaceUParam { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-
-		[DispId(1610678278)]
-		double FaceVParam { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-
-		/// <summary>
-		/// The entities the point lies on, e.g. the picked face.
-		/// </summary>
-		[DispId(1610678279)]
-		ISelteviaEntityList Entities { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 	}
 }

@@ -42,6 +42,24 @@ namespace interop.DalviRa
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int IsOwnerWireBody();
 
+		[DispId(0x60020000)]
+		public virtual extern int ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(0x60020001)]
+		public virtual extern EntityEnumType Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(0x60020006)]
+		public virtual extern IGeometry3D Geometry { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(0x60020008)]
+		public virtual extern IModel Model { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(0x60020009)]
+		public virtual extern int Show { [MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+		[DispId(0x6002000B)]
+		public virtual extern bool IsAlive { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Attach([In] [MarshalAs(UnmanagedType.Interface)] Attribute IAttribute);
 

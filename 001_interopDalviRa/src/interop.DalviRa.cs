@@ -484,7 +484,7 @@ namespace interop.DalviRa {
         }
 
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseSinks();
             GC.SuppressFinalize(this);
         }
     }
@@ -642,7 +642,7 @@ namespace interop.DalviRa {
         }
 
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseSinks();
             GC.SuppressFinalize(this);
         }
     }
@@ -744,7 +744,7 @@ namespace interop.DalviRa {
         }
 
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseSinks();
             GC.SuppressFinalize(this);
         }
     }

@@ -16,6 +16,9 @@ namespace interop.MeldeZa
     [ComImport]
     public class UcsClass : IUcs, Ucs, ISelteviaEntity, IAttributeSink, IEntityQuery, _IUcs
     {
+        [DispId(1610743808)]
+        public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
         /// <summary>
         /// Hidden accessor returning a raw native entity pointer; the pointer is not
         /// reference-counted by the runtime, so it stays valid only while this wrapper's COM object

@@ -1,0 +1,14 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace interop.DalviRa;
+
+/// <summary>
+/// Coclass interface of SkAngularDimClass; it shares the Guid of its default interface ISkDimension.
+/// </summary>
+[Guid("7E5D7554-A304-4B38-8E07-A600D45F3FB0")]
+[CoClass(typeof(SkAngularDimClass))]
+[ComImport]
+public interface SkAngularDim : ISkDimension
+{
+}
