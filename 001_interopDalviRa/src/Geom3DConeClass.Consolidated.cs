@@ -11,6 +11,8 @@ namespace interop.DalviRa
     [ComImport, Guid("EE2D0BEE-CF5E-11D4-B850-00105ACCAC8E"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class Geom3DConeClass : IGeom3DCone, Geom3DCone, IGeometry3D, IGeom3DSurface, _IGeom3DCone
     {
+    	public virtual extern T_SurfaceSense Sense { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int IsReverseU();
         [MethodImpl(MethodImplOptions.InternalCall)]

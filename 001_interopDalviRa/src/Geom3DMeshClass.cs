@@ -11,6 +11,8 @@ namespace interop.DalviRa;
 [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 public class Geom3DMeshClass : IGeom3DMesh, Geom3DMesh, IGeometry3D, IGeom3DSurface, _IGeom3DMesh
 {
+	public virtual extern T_SurfaceSense Sense { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
     /// <summary>
     /// Returns a COM-style short rather than bool, so callers compare against the native truth
     /// values instead of treating any nonzero as false.

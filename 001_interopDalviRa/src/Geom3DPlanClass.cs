@@ -10,6 +10,8 @@ namespace interop.DalviRa;
 [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 public class Geom3DPlanClass : IGeom3DPlan, Geom3DPlan, IGeometry3D, IGeom3DSurface, _IGeom3DPlan
 {
+	public virtual extern T_SurfaceSense Sense { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
     /// <summary>
     /// Public form of the V-reversal flag; the explicit _IGeom3DPlan form further down routes to
     /// the same native call.

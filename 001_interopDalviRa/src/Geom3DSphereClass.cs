@@ -13,6 +13,8 @@ namespace interop.DalviRa
     [ClassInterface(ClassInterfaceType.None)]
     public class Geom3DSphereClass : IGeom3DSphere, Geom3DSphere, IGeometry3D, IGeom3DSurface, _IGeom3DSphere
     {
+    	public virtual extern T_SurfaceSense Sense { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
 
         /// <summary>
         /// The int and short flags below come back as raw COM values. Compare them with zero rather

@@ -14,6 +14,8 @@ namespace interop.DalviRa
     [ClassInterface(ClassInterfaceType.None)]
     public class Geom3DSplineClass : IGeom3DSpline, Geom3DSpline, IGeometry3D, IGeom3DSurface, _IGeom3DSpline
     {
+    	public virtual extern T_SurfaceSense Sense { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
 
         /// <summary>
         /// The handedness and rationality flags are raw int results from the server. Treat any

@@ -14,6 +14,8 @@ namespace interop.DalviRa
 	[ClassInterface(ClassInterfaceType.None)]
 	public class Geom3DTorusClass : IGeom3DTorus, Geom3DTorus, IGeometry3D, IGeom3DSurface, _IGeom3DTorus
 	{
+		public virtual extern T_SurfaceSense Sense { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
 		/// <summary>
 		/// The shape predicates return int flags from COM rather than bool, and several may be
 		/// queried independently of each other.

@@ -88,5 +88,11 @@ namespace interop.DalviRa
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		double Perimeter();
+
+		/// <summary>
+		/// Whether the face normal runs with the surface parametrisation (cmForward) or against it
+		/// (cmReversed).
+		/// </summary>
+		T_SurfaceSense Sense { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 }

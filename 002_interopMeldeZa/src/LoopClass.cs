@@ -17,6 +17,9 @@ namespace interop.MeldeZa
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class LoopClass : ILoop, Loop, ISelteviaEntity, IAttributeSink, IEntityQuery, _ILoop
     {
+        [System.Runtime.InteropServices.DispId(0x60020001)]
+        public virtual extern EntityEnumType Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern SelteviaEntityList GetAllEdges();

@@ -15,6 +15,9 @@ using System.Runtime.InteropServices;
 [TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [Guid("4B2DCA22-7ACD-447D-9AE6-007ADF1F990C")]
 public class PolyLineClass : IPolyLine, PolyLine, ISelteviaEntity, IAttributeSink, IEntityQuery, _IPolyLine {
+    [System.Runtime.InteropServices.DispId(0x60020001)]
+    public virtual extern EntityEnumType Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
     /// <summary>
     /// Hidden accessor pair returns a native-sized handle but the setter takes a 32-bit int by
     /// reference, so the two sides differ in width on 64-bit processes.

@@ -14,6 +14,9 @@ using System.Runtime.InteropServices;
 [ComConversionLoss()]
 [Guid("1FF91A84-2DDB-4E91-9878-B81B69AEEB16")]
 public class StlEntityClass : IStlEntity, StlEntity, ISelteviaEntity, IAttributeSink, IEntityQuery, _IStlEntity {
+    [System.Runtime.InteropServices.DispId(0x60020001)]
+    public virtual extern EntityEnumType Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
     /// <summary>
     /// Getter returns a native-sized handle while the setter takes a 32-bit int by reference.
     /// </summary>

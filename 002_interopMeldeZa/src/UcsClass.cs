@@ -16,6 +16,9 @@ namespace interop.MeldeZa
     [ComImport]
     public class UcsClass : IUcs, Ucs, ISelteviaEntity, IAttributeSink, IEntityQuery, _IUcs
     {
+        [System.Runtime.InteropServices.DispId(0x60020001)]
+        public virtual extern EntityEnumType Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
         [DispId(1610743808)]
         public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 

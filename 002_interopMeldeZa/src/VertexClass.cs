@@ -15,6 +15,9 @@ namespace interop.MeldeZa
     [ComImport]
     public class VertexClass : IVertex, Vertex, ISelteviaEntity, IAttributeSink, IEntityQuery, _IVertex
     {
+        [System.Runtime.InteropServices.DispId(0x60020001)]
+        public virtual extern EntityEnumType Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
         /// <summary>
         /// Writes the vertex position as three doubles in the host system's model coordinates.
         /// </summary>

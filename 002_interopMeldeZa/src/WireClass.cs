@@ -13,6 +13,9 @@ namespace interop.MeldeZa
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ComConversionLoss, Guid("55FF4EA4-89E7-402E-8BDE-D483B719074E"), ClassInterface(ClassInterfaceType.None)]
     public class WireClass : IWire, Wire, ISelteviaEntity, IAttributeSink, IEntityQuery, _IWire
     {
+        [System.Runtime.InteropServices.DispId(0x60020001)]
+        public virtual extern EntityEnumType Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern SelteviaEntityList GetAllEdges();

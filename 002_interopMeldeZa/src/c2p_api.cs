@@ -381,6 +381,9 @@ namespace interop.MeldeZa
     [System.Runtime.InteropServices.ComImport]
     public  class AxisClass : interop.MeldeZa.IAxis, interop.MeldeZa.Axis, interop.MeldeZa.ISelteviaEntity, interop.MeldeZa.IAttributeSink, interop.MeldeZa.IEntityQuery, interop.MeldeZa._IAxis
     {
+        [System.Runtime.InteropServices.DispId(0x60020001)]
+        public virtual extern interop.MeldeZa.EntityEnumType Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
 
         /// <summary>
         /// The getter returns a pointer-sized value, while the matching setter takes an Int32 by
@@ -517,6 +520,9 @@ namespace interop.MeldeZa
     [System.Runtime.InteropServices.ComImport]
     public  class BodyClass : interop.MeldeZa.IBody, interop.MeldeZa.Body, interop.MeldeZa.ILmGenerator, interop.MeldeZa.ISelteviaEntity, interop.MeldeZa.IAttributeSink, interop.MeldeZa.IEntityQuery, interop.MeldeZa._IBody
     {
+        [System.Runtime.InteropServices.DispId(0x60020001)]
+        public virtual extern interop.MeldeZa.EntityEnumType Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
         /// <summary>
         /// Nonzero means true; the int is passed through exactly as the component returns it.
         /// </summary>

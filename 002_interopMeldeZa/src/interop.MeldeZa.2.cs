@@ -223,6 +223,12 @@ namespace interop.MeldeZa
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int IsOwnerWireBody();
+
+        /// <summary>
+        /// Kind of the entity (face, body, UCS, point data, ...).
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0x60020001)]
+        EntityEnumType Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
     }
 
     /// <summary>

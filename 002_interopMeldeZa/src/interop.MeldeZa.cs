@@ -164,6 +164,9 @@ namespace interop.MeldeZa
 	[ClassInterface(ClassInterfaceType.None)]
 	public class CoedgeClass : ICoedge, Coedge, ISelteviaEntity, IAttributeSink, IEntityQuery, _ICoedge
 	{
+	    [System.Runtime.InteropServices.DispId(0x60020001)]
+	    public virtual extern EntityEnumType Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern ISelteviaEntity GetEdge();

@@ -154,4 +154,10 @@ public interface IApplication
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IPreferenceManager GetPreferenceManager();
+
+        /// <summary>
+        /// Version of the running application, e.g. "2026.3".
+        /// </summary>
+        [DispId(40)]
+        string Version { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 }

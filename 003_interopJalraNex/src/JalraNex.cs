@@ -361,5 +361,8 @@ namespace interop.JalraNex
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetActiveInteractions();
+
+        [DispId(40)]
+        public virtual extern string Version { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 }

@@ -81,8 +81,8 @@ namespace MeasPoints.Lormefen
                 GeomData geom = new GeomData(_session.App);
                 IGeomServices gs = new GeomServicesClass();
 
-                List<object> bodies    = ToList(geom.GetEntitiesListByFilter(EntityEnumType.ENT_TYPE_SOLID));
-                List<object> faces     = ToList(geom.GetEntitiesListByFilter(EntityEnumType.ENT_TYPE_FACE));
+                List<object> bodies    = ToList(geom.GetEntitiesListByFilter(EntityEnumType.cmBody));
+                List<object> faces     = ToList(geom.GetEntitiesListByFilter(EntityEnumType.cmFace));
                 int nWire = 0;
                 foreach (object b in bodies)
                     if (((ISelteviaEntity)b).IsOwnerWireBody() != 0) nWire++;
@@ -187,7 +187,7 @@ namespace MeasPoints.Lormefen
             public BodyDistanceField(GeomData geom, UcsFrame ucs)
             {
                 _ucs = ucs;
-                List<object> all = ToList(geom.GetEntitiesListByFilter(EntityEnumType.ENT_TYPE_SOLID));
+                List<object> all = ToList(geom.GetEntitiesListByFilter(EntityEnumType.cmBody));
                 List<object> solids = new List<object>();
                 int skipped = 0;
                 foreach (object o in all)
@@ -204,7 +204,7 @@ namespace MeasPoints.Lormefen
                 // instead.
                 if (solids.Count == 0)
                 {
-                    solids = ToList(geom.GetEntitiesListByFilter(EntityEnumType.ENT_TYPE_FACE));
+                    solids = ToList(geom.GetEntitiesListByFilter(EntityEnumType.cmFace));
                     wire = "ploch (žádná tělesa)";
                 }
 
@@ -237,7 +237,7 @@ namespace MeasPoints.Lormefen
             {
                 try
                 {
-                    ISelteviaEntityList children = geom.GetEntitiesRelatedByFilter(body, EntityEnumType.ENT_TYPE_FACE);
+                    ISelteviaEntityList children = geom.GetEntitiesRelatedByFilter(body, EntityEnumType.cmFace);
                     return children != null && children.Count > 0;
                 }
                 catch

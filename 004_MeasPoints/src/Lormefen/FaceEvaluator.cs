@@ -30,7 +30,7 @@ namespace MeasPoints.Lormefen
             if (crossNormal.Length < 1e-12)
                 return false;
             normal = crossNormal.Normalized();
-            if (sense == T_SurfaceSense.SURFACE_TO_WIN)
+            if (sense == T_SurfaceSense.cmReversed)
                 normal = -normal;
             return true;
         }

@@ -119,8 +119,8 @@ namespace MeasPoints.Lormefen
         private IEntityFilter CreatePointOnFaceFilter()
         {
             IEntityFilter filter = ((IEntityQuery)((IModelContainer)_session.App.GetActiveDoc()).Model)
-                .CreateFilter(EFilterEnumType.FILTER_DESCRIPTOR_TYPE);
-            ((IFilterPoint)filter).Add(EPointType.POINT_ON_FACE);
+                .CreateFilter(EFilterEnumType.cmFilterPoint);
+            ((IFilterPoint)filter).Add(EPointType.cmPtClose2Face);
             return filter;
         }
 
@@ -130,8 +130,8 @@ namespace MeasPoints.Lormefen
         private IEntityFilter CreateFaceFilter()
         {
             IEntityFilter filter = ((IEntityQuery)((IModelContainer)_session.App.GetActiveDoc()).Model)
-                .CreateFilter(EFilterEnumType.FILTER_ENTITY_TYPE);
-            ((IFilterType)filter).Add(EntityEnumType.ENT_TYPE_FACE);
+                .CreateFilter(EFilterEnumType.cmFilterEntityType);
+            ((IFilterType)filter).Add(EntityEnumType.cmFace);
             return filter;
         }
 
@@ -178,7 +178,7 @@ namespace MeasPoints.Lormefen
 
         private PickedFace TryCreateFace(ISelteviaEntity entity)
         {
-            if (entity == null || entity.Type != EntityEnumType.ENT_TYPE_FACE)
+            if (entity == null || entity.Type != EntityEnumType.cmFace)
             {
                 Log.Info($"OnEntityPicked (plocha): typ={entity?.Type} – není plocha, přeskočeno.");
                 return null;
@@ -253,7 +253,7 @@ namespace MeasPoints.Lormefen
                     sb.Append(t?.ToString() ?? "?").Append(' ');
                     // If several faces are listed, the first one is used; every type is still
                     // written to the info text.
-                    if (face == null && t == EntityEnumType.ENT_TYPE_FACE)
+                    if (face == null && t == EntityEnumType.cmFace)
                         face = o;
                 }
             }

@@ -181,7 +181,7 @@ namespace MeasPoints.Lormefen
         {
             // Render mode and transparency are set both before and after PushFigure, so they hold
             // whether or not the push resets them.
-            var mode = _transparency > 0 ? RenderOption.RenderOption_transparentMode : RenderOption.RenderOption_Thick;
+            var mode = _transparency > 0 ? RenderOption.cmRenderTransparency : RenderOption.cmRenderShade;
             ((IDisplayFigure)fig).RenderMode = mode;
             ((IDisplayFigure)fig).Transparency = _transparency;
             ((IDisplayFigure)fig).Show = 1;
@@ -197,7 +197,7 @@ namespace MeasPoints.Lormefen
 
         private static void AddSphere(DisplayFigure fig, Vec3 center, double radius, Color color)
         {
-            var attr = ((IDisplayFigure)fig).CreatePrimitive(PrimitiveType.PrimitiveType_Sphere);
+            var attr = ((IDisplayFigure)fig).CreatePrimitive(PrimitiveType.cmDisplayFigureSphere);
             ((IDisplayFigureSphere)attr).Radius = radius;
             SetPlacement(attr, center, null, color);
         }
@@ -210,7 +210,7 @@ namespace MeasPoints.Lormefen
             // Zero-length segments are skipped because the direction d / len would divide by
             // nearly zero.
             if (len < 1e-6) return;
-            var attr = ((IDisplayFigure)fig).CreatePrimitive(PrimitiveType.PrimitiveType_Cylinder);
+            var attr = ((IDisplayFigure)fig).CreatePrimitive(PrimitiveType.cmDisplayFigureCylinder);
             var cyl = (IDisplayFigureCylinder)attr;
             cyl.Radius = radius;
             cyl.Height = len;
@@ -230,7 +230,7 @@ namespace MeasPoints.Lormefen
                 AddSegment(fig, bottom, top, r0, color);
                 return;
             }
-            var attr = ((IDisplayFigure)fig).CreatePrimitive(PrimitiveType.PrimitiveType_Cone);
+            var attr = ((IDisplayFigure)fig).CreatePrimitive(PrimitiveType.cmDisplayFigureCone);
             var cone = (IDisplayFigureCone)attr;
             cone.Radius1 = r0;
             cone.Radius2 = r1;

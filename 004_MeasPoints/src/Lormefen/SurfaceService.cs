@@ -4,6 +4,8 @@ using ApiShell;
 using interop.MeldeZa;
 using interop.DalviRa;
 using MeasPoints.Model;
+using EntityEnumType = interop.MeldeZa.EntityEnumType;
+using ISelteviaEntity = interop.DalviRa.ISelteviaEntity;
 
 namespace MeasPoints.Lormefen
 {
@@ -194,7 +196,7 @@ namespace MeasPoints.Lormefen
                     if (nfp.Length > 1e-9)
                     {
                         normal = nfp.Normalized();
-                        if (g3.Sense == T_SurfaceSense.SURFACE_TO_WIN) normal = -normal;
+                        if (g3.Sense == T_SurfaceSense.cmReversed) normal = -normal;
                         how += ", normála NormalFromPoint";
                         return true;
                     }

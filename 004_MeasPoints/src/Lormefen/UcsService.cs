@@ -4,6 +4,9 @@ using ApiShell;
 using interop.MeldeZa;
 using interop.DalviRa;
 using MeasPoints.Model;
+using EntityEnumType = interop.MeldeZa.EntityEnumType;
+using ISelteviaEntity = interop.DalviRa.ISelteviaEntity;
+using IUcs = interop.MeldeZa.IUcs;
 
 namespace MeasPoints.Lormefen
 {
@@ -21,8 +24,7 @@ namespace MeasPoints.Lormefen
                 // exception.
                 if (!new GeomData(_session.App).GetActiveUCSParameters(out double[] org, out double[] xd, out double[] yd, out double[] zd, out string name))
                     throw new InvalidOperationException("GetActiveUCSParameters vrátil false.");
-                // UcsFrame takes the Z axis first, then origin, X and Y.
-                var ucs = new UcsFrame(name, Vec3.FromArray(zd), Vec3.FromArray(org), Vec3.FromArray(xd), Vec3.FromArray(yd));
+                var ucs = new UcsFrame(name, Vec3.FromArray(org), Vec3.FromArray(xd), Vec3.FromArray(yd), Vec3.FromArray(zd));
                 Log.Info($"Aktivní UCS: {ucs}");
                 return ucs;
             });
@@ -43,11 +45,11 @@ namespace MeasPoints.Lormefen
                     var geom = new GeomData(_session.App);
                     // The arrays are passed by ref and reused for each UCS entity.
                     double[] origin = null, x = null, y = null, z = null;
-                    foreach (object e in geom.GetEntitiesListByFilter(EntityEnumType.cmUCS))
+                    foreach (object e in geom.GetEntitiesListByFilter(EntityEnumType.cmUcs))
                     {
                         string name = (e as IUcs)?.Name;
                         if (geom.GetUCSParameters((ISelteviaEntity)e, ref origin, ref x, ref y, ref z))
-                            result.Add(new UcsFrame(name ?? "?", Vec3.FromArray(z), Vec3.FromArray(origin), Vec3.FromArray(x), Vec3.FromArray(y)));
+                            result.Add(new UcsFrame(name ?? "?", Vec3.FromArray(origin), Vec3.FromArray(x), Vec3.FromArray(y), Vec3.FromArray(z)));
                     }
                     return true;
                 });

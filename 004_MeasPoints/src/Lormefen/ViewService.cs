@@ -28,7 +28,7 @@ namespace MeasPoints.Lormefen
                 IOpenGLService view = View;
                 if (view == null)
                     return false;
-                view.ConvertWorldPointToDrawablePoint(new double[] { model.X, model.Y, model.Z }, ref x, ref y);
+                view.ConvertWorldPointToDrawablePoint(new double[] { model.X, model.Y, model.Z }, out x, out y);
                 return true;
             }
             catch (Exception ex)

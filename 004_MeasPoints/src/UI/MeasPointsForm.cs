@@ -423,7 +423,7 @@ namespace MeasPoints.UI
             {
                 _purpose = purpose;
                 _previewService.Clear();
-                _pickService.Start(purpose == PickPurpose.PresetTop ? Lormefen.PickMode.Faces : Lormefen.PickMode.Points);
+                _pickService.Start(purpose == PickPurpose.PresetTop ? Lormefen.PickMode.Face : Lormefen.PickMode.PointOnFace);
                 (purpose == PickPurpose.EditPoints ? _btnEdit : purpose == PickPurpose.PresetPlane ? _btnPlane : _btnAdd).Text =
                     purpose == PickPurpose.EditPoints ? "Ukončit úpravy" : "Ukončit výběr";
                 if (purpose == PickPurpose.EditPoints)
