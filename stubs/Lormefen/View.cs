@@ -35,15 +35,17 @@ namespace Lormefen
 
             Controls.Add(View);
             Controls.Add(_toolbar);
-            KeyDown += (s, e) =>
-            {
-                // Esc ends the pick tool, as in the CAD.
-                if (e.KeyCode == Keys.Escape && document.PickTool != null) { document.PopTool(document.PickTool); e.Handled = true; }
-            };
+            KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) { EndPickTool(); e.Handled = true; } };
         }
 
         public Document Document { get; }
         public ViewPanel View { get; }
+
+        /// <summary>Esc in the view: ends the pick tool, as in the CAD.</summary>
+        public void EndPickTool()
+        {
+            if (Document.PickTool != null) Document.PopTool(Document.PickTool);
+        }
         public ComboBox Directions { get; }
         /// <summary>The add-in's command button, or null when the command is not shown.</summary>
         public Button CommandButton { get; private set; }
@@ -93,9 +95,9 @@ namespace Lormefen
             DoubleBuffered = true;
             BackColor = Color.FromArgb(235, 238, 242);
             FigureFactory.Instance.Refreshed += Invalidate;
-            MouseDown += (s, e) => OnMouse(e, 0);
-            MouseMove += (s, e) => { if (_pressed) OnMouse(e, 1); };
-            MouseUp += (s, e) => { if (_pressed) OnMouse(e, 2); };
+            MouseDown += (s, e) => { if (e.Button == MouseButtons.Left) { Focus(); Press(e.X, e.Y); } };
+            MouseMove += (s, e) => { if (_pressed) Drag(e.X, e.Y); };
+            MouseUp += (s, e) => { if (_pressed) Release(e.X, e.Y); };
         }
 
         public OpenGLService Service { get; }
@@ -177,21 +179,32 @@ namespace Lormefen
             }
         }
 
-        /// <summary>Mouse to pick tool: 0 down, 1 move with the button down, 2 up.</summary>
-        private void OnMouse(MouseEventArgs e, int phase)
+        private MeldeZa.IPickToolEvents Tool => _document.PickTool as MeldeZa.IPickToolEvents;
+
+        /// <summary>Left button down at a pixel: the pick tool hears the entity under it.</summary>
+        public void Press(int x, int y)
         {
-            if (e.Button != MouseButtons.Left && phase != 1) return;
-            Focus();
-            var tool = _document.PickTool as MeldeZa.IPickToolEvents;
-            FaceEntity face = FaceAt(e.X, e.Y);
-            if (phase == 0) { _pressed = true; tool?.OnEntityPressed(face, e.X, e.Y); return; }
-            if (phase == 1) { tool?.OnEntityDraged(face, e.X, e.Y); return; }
+            _pressed = true;
+            Tool?.OnEntityPressed(FaceAt(x, y), x, y);
+        }
+
+        /// <summary>Mouse moved with the button down.</summary>
+        public void Drag(int x, int y) => Tool?.OnEntityDraged(FaceAt(x, y), x, y);
+
+        /// <summary>
+        /// Button up: released, then picked (the face, or the point on it when the tool's filter
+        /// asks for points) or nothing picked over empty space.
+        /// </summary>
+        public void Release(int x, int y)
+        {
             _pressed = false;
+            MeldeZa.IPickToolEvents tool = Tool;
             if (tool == null) return;
-            tool.OnEntityReleased(face, e.X, e.Y);
-            if (face == null) { tool.OnNoEntityPicked(e.X, e.Y); return; }
+            FaceEntity face = FaceAt(x, y);
+            tool.OnEntityReleased(face, x, y);
+            if (face == null) { tool.OnNoEntityPicked(x, y); return; }
             EntityFilter filter = _document.PickFilter;
-            Entity picked = filter != null && filter.WantsPointOnFace ? PointData(face, e.X, e.Y) : (Entity)face;
+            Entity picked = filter != null && filter.WantsPointOnFace ? PointData(face, x, y) : (Entity)face;
             if (filter == null || filter.Accepts(picked)) tool.OnEntityPicked(picked);
         }
 
