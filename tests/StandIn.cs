@@ -38,6 +38,13 @@ namespace MeasPoints.Tests
         protected MainForm Cad { get; }
         protected List<string> Messages { get; } = new List<string>();
         protected Queue<DialogResult> Answers { get; } = new Queue<DialogResult>();
+        private readonly List<(Type Type, Action<Form> Act)> _dialogs = new List<(Type, Action<Form>)>();
+
+        /// <summary>The next dialog of this type that opens is handed to the action (e.g. to fill it and save).</summary>
+        protected void OnDialog<T>(Action<T> act) where T : Form => _dialogs.Add((typeof(T), f => act((T)f)));
+
+        protected static void Near(double expected, double actual, double tolerance = 0.2)
+            => Xunit.Assert.InRange(actual, expected - tolerance, expected + tolerance);
 
         protected MeasPointsForm Dialog => Application.OpenForms.OfType<MeasPointsForm>().SingleOrDefault();
         protected MeasProject Project => Field<MeasProject>(Dialog, "_project");
@@ -73,7 +80,9 @@ namespace MeasPoints.Tests
         /// <summary>Clicks the dialog's button, then pumps until it has done its work.</summary>
         protected void Click(string button)
         {
-            ButtonOf(Dialog, button).PerformClick();
+            Button b = ButtonOf(Dialog, button);
+            b.Focus();                 // as a mouse click does
+            b.PerformClick();
             Pump();
         }
 
@@ -105,6 +114,13 @@ namespace MeasPoints.Tests
 
         private void AnswerMessageBoxes()
         {
+            foreach (var d in _dialogs.ToList())
+            {
+                Form open = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == d.Type && f.Visible);
+                if (open == null) continue;
+                _dialogs.Remove(d);
+                d.Act(open);
+            }
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
             {
                 Messages.Add(Field<string>(box, "msgbox_text"));
