@@ -1,27 +1,24 @@
 namespace interop.DalviRa
 {
-    internal sealed partial class _IFeatureGuideEvents_EventProvider
+    /// <summary>
+    /// The destructor and Dispose of an event provider end here: every sink still connected is
+    /// unadvised and the connection point released; a provider with no subscriber has nothing to
+    /// release.
+    /// </summary>
+    internal static class EventSinks
     {
-        ~_IFeatureGuideEvents_EventProvider()
+        internal static void Release(object provider, ref System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint,
+            ref System.Collections.ArrayList sinks, System.Func<object, int> cookieOf)
         {
-            this.ReleaseSinks();
-        }
-
-        /// <summary>
-        /// Unadvises every sink still connected and releases the connection point; Dispose and the
-        /// destructor both end here, and a provider with no subscriber has nothing to release.
-        /// </summary>
-        private void ReleaseSinks()
-        {
-            System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(provider);
             try
             {
-                if (this.m_ConnectionPoint == null) return;
-                foreach (_IFeatureGuideEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
-                    this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
+                if (connectionPoint == null) return;
+                foreach (object sink in sinks)
+                    connectionPoint.Unadvise(cookieOf(sink));
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(connectionPoint);
+                connectionPoint = null;
+                sinks = null;
             }
             catch (System.Exception)
             {
@@ -29,9 +26,20 @@ namespace interop.DalviRa
             }
             finally
             {
-                System.Threading.Monitor.Exit(this);
+                System.Threading.Monitor.Exit(provider);
             }
         }
+    }
+
+    internal sealed partial class _IFeatureGuideEvents_EventProvider
+    {
+        ~_IFeatureGuideEvents_EventProvider()
+        {
+            this.ReleaseSinks();
+        }
+
+        private void ReleaseSinks()
+            => EventSinks.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, s => ((_IFeatureGuideEvents_SinkHelper)s).m_dwCookie);
     }
 
     internal sealed partial class _IFeatureGuideStageEvents_EventProvider
@@ -41,31 +49,8 @@ namespace interop.DalviRa
             this.ReleaseSinks();
         }
 
-        /// <summary>
-        /// Unadvises every sink still connected and releases the connection point; Dispose and the
-        /// destructor both end here, and a provider with no subscriber has nothing to release.
-        /// </summary>
         private void ReleaseSinks()
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null) return;
-                foreach (_IFeatureGuideStageEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
-                    this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-            }
-            catch (System.Exception)
-            {
-                // The source may already be gone; there is nothing left to unadvise then.
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
+            => EventSinks.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, s => ((_IFeatureGuideStageEvents_SinkHelper)s).m_dwCookie);
     }
 
     internal sealed partial class _IGuideBarEvents_EventProvider
@@ -75,30 +60,7 @@ namespace interop.DalviRa
             this.ReleaseSinks();
         }
 
-        /// <summary>
-        /// Unadvises every sink still connected and releases the connection point; Dispose and the
-        /// destructor both end here, and a provider with no subscriber has nothing to release.
-        /// </summary>
         private void ReleaseSinks()
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null) return;
-                foreach (_IGuideBarEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
-                    this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-            }
-            catch (System.Exception)
-            {
-                // The source may already be gone; there is nothing left to unadvise then.
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
+            => EventSinks.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, s => ((_IGuideBarEvents_SinkHelper)s).m_dwCookie);
     }
 }

@@ -1,27 +1,24 @@
 namespace interop.MeldeZa
 {
-    internal sealed partial class _IUserControlDialogEvents_EventProvider
+    /// <summary>
+    /// The destructor and Dispose of an event provider end here: every sink still connected is
+    /// unadvised and the connection point released; a provider with no subscriber has nothing to
+    /// release.
+    /// </summary>
+    internal static class EventSinks
     {
-        ~_IUserControlDialogEvents_EventProvider()
+        internal static void Release(object provider, ref System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint,
+            ref System.Collections.ArrayList sinks, System.Func<object, int> cookieOf)
         {
-            this.ReleaseSinks();
-        }
-
-        /// <summary>
-        /// Unadvises every sink still connected and releases the connection point; Dispose and the
-        /// destructor both end here, and a provider with no subscriber has nothing to release.
-        /// </summary>
-        private void ReleaseSinks()
-        {
-            System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(provider);
             try
             {
-                if (this.m_ConnectionPoint == null) return;
-                foreach (_IUserControlDialogEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
-                    this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
+                if (connectionPoint == null) return;
+                foreach (object sink in sinks)
+                    connectionPoint.Unadvise(cookieOf(sink));
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(connectionPoint);
+                connectionPoint = null;
+                sinks = null;
             }
             catch (System.Exception)
             {
@@ -29,8 +26,19 @@ namespace interop.MeldeZa
             }
             finally
             {
-                System.Threading.Monitor.Exit(this);
+                System.Threading.Monitor.Exit(provider);
             }
         }
+    }
+
+    internal sealed partial class _IUserControlDialogEvents_EventProvider
+    {
+        ~_IUserControlDialogEvents_EventProvider()
+        {
+            this.ReleaseSinks();
+        }
+
+        private void ReleaseSinks()
+            => EventSinks.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, s => ((_IUserControlDialogEvents_SinkHelper)s).m_dwCookie);
     }
 }

@@ -1,27 +1,24 @@
 namespace interop.JalraNex
 {
-    internal sealed partial class _IApplicationEvents_EventProvider
+    /// <summary>
+    /// The destructor and Dispose of an event provider end here: every sink still connected is
+    /// unadvised and the connection point released; a provider with no subscriber has nothing to
+    /// release.
+    /// </summary>
+    internal static class EventSinks
     {
-        ~_IApplicationEvents_EventProvider()
+        internal static void Release(object provider, ref System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint,
+            ref System.Collections.ArrayList sinks, System.Func<object, int> cookieOf)
         {
-            this.ReleaseSinks();
-        }
-
-        /// <summary>
-        /// Unadvises every sink still connected and releases the connection point; Dispose and the
-        /// destructor both end here, and a provider with no subscriber has nothing to release.
-        /// </summary>
-        private void ReleaseSinks()
-        {
-            System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(provider);
             try
             {
-                if (this.m_ConnectionPoint == null) return;
-                foreach (_IApplicationEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
-                    this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
+                if (connectionPoint == null) return;
+                foreach (object sink in sinks)
+                    connectionPoint.Unadvise(cookieOf(sink));
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(connectionPoint);
+                connectionPoint = null;
+                sinks = null;
             }
             catch (System.Exception)
             {
@@ -29,9 +26,20 @@ namespace interop.JalraNex
             }
             finally
             {
-                System.Threading.Monitor.Exit(this);
+                System.Threading.Monitor.Exit(provider);
             }
         }
+    }
+
+    internal sealed partial class _IApplicationEvents_EventProvider
+    {
+        ~_IApplicationEvents_EventProvider()
+        {
+            this.ReleaseSinks();
+        }
+
+        private void ReleaseSinks()
+            => EventSinks.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, s => ((_IApplicationEvents_SinkHelper)s).m_dwCookie);
     }
 
     internal sealed partial class _IDocumentEvents_EventProvider
@@ -41,31 +49,8 @@ namespace interop.JalraNex
             this.ReleaseSinks();
         }
 
-        /// <summary>
-        /// Unadvises every sink still connected and releases the connection point; Dispose and the
-        /// destructor both end here, and a provider with no subscriber has nothing to release.
-        /// </summary>
         private void ReleaseSinks()
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null) return;
-                foreach (_IDocumentEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
-                    this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-            }
-            catch (System.Exception)
-            {
-                // The source may already be gone; there is nothing left to unadvise then.
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
+            => EventSinks.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, s => ((_IDocumentEvents_SinkHelper)s).m_dwCookie);
     }
 
     internal sealed partial class _IFeatureEvents_EventProvider
@@ -75,31 +60,8 @@ namespace interop.JalraNex
             this.ReleaseSinks();
         }
 
-        /// <summary>
-        /// Unadvises every sink still connected and releases the connection point; Dispose and the
-        /// destructor both end here, and a provider with no subscriber has nothing to release.
-        /// </summary>
         private void ReleaseSinks()
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null) return;
-                foreach (_IFeatureEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
-                    this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-            }
-            catch (System.Exception)
-            {
-                // The source may already be gone; there is nothing left to unadvise then.
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
+            => EventSinks.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, s => ((_IFeatureEvents_SinkHelper)s).m_dwCookie);
     }
 
     internal sealed partial class _IDimensionEvents_EventProvider
@@ -109,31 +71,8 @@ namespace interop.JalraNex
             this.ReleaseSinks();
         }
 
-        /// <summary>
-        /// Unadvises every sink still connected and releases the connection point; Dispose and the
-        /// destructor both end here, and a provider with no subscriber has nothing to release.
-        /// </summary>
         private void ReleaseSinks()
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null) return;
-                foreach (_IDimensionEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
-                    this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-            }
-            catch (System.Exception)
-            {
-                // The source may already be gone; there is nothing left to unadvise then.
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
+            => EventSinks.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, s => ((_IDimensionEvents_SinkHelper)s).m_dwCookie);
     }
 
     internal sealed partial class _IUndoRedoEvents_EventProvider
@@ -143,31 +82,8 @@ namespace interop.JalraNex
             this.ReleaseSinks();
         }
 
-        /// <summary>
-        /// Unadvises every sink still connected and releases the connection point; Dispose and the
-        /// destructor both end here, and a provider with no subscriber has nothing to release.
-        /// </summary>
         private void ReleaseSinks()
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null) return;
-                foreach (_IUndoRedoEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
-                    this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-            }
-            catch (System.Exception)
-            {
-                // The source may already be gone; there is nothing left to unadvise then.
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
+            => EventSinks.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, s => ((_IUndoRedoEvents_SinkHelper)s).m_dwCookie);
     }
 
     internal sealed partial class _IPaneEvents_EventProvider
@@ -177,30 +93,7 @@ namespace interop.JalraNex
             this.ReleaseSinks();
         }
 
-        /// <summary>
-        /// Unadvises every sink still connected and releases the connection point; Dispose and the
-        /// destructor both end here, and a provider with no subscriber has nothing to release.
-        /// </summary>
         private void ReleaseSinks()
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null) return;
-                foreach (_IPaneEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
-                    this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-            }
-            catch (System.Exception)
-            {
-                // The source may already be gone; there is nothing left to unadvise then.
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
+            => EventSinks.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, s => ((_IPaneEvents_SinkHelper)s).m_dwCookie);
     }
 }
