@@ -144,6 +144,15 @@ namespace MeasPoints.Tests
             Assert.Equal(CollisionStatus.Unknown, Project.Points[1].Collision.Status);
             Field<NumericUpDown>(Dialog, "_numZClear").Value = 80;
             Assert.Equal(80, Project.ZClear);
+
+            grid.Focus();                      // Delete in the grid removes the selected point too
+            grid.ClearSelection();
+            grid.Rows[0].Selected = true;
+            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(Dialog, new object[] { new KeyEventArgs(Keys.Delete) });
+            Pump();
+            Assert.Equal(new[] { "P1" }, Project.Points.Select(p => p.Name));
+            Near(40, Project.Points[0].X);
         }
 
         [Fact]
