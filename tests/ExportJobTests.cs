@@ -14,14 +14,6 @@ namespace MeasPoints.Tests
     {
         private string Xml(string name) => Path.Combine(PartFolder, "t-cmm", name);
 
-        private void AddPoints(params (double X, double Y, double Z)[] points)
-        {
-            Click("Přidat body");
-            foreach (var p in points) ClickAt(p.X, p.Y, p.Z);
-            Cad.EndPickTool();
-            Pump();
-        }
-
         /// <summary>Preset in the UCS at the plate's top centre: top face, then a Z-plane point.</summary>
         private void MakePreset()
         {

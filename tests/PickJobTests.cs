@@ -15,14 +15,6 @@ namespace MeasPoints.Tests
     {
         private static readonly int Red = ColorTranslator.ToWin32(Color.Red);
 
-        private void AddPoints(params (double X, double Y, double Z)[] points)
-        {
-            Click("Přidat body");
-            foreach (var p in points) ClickAt(p.X, p.Y, p.Z);
-            Cad.EndPickTool();
-            Pump();
-        }
-
         [Fact]
         public void PickedPointsTakePositionNormalFaceColourAndToleranceByColour()
         {

@@ -101,6 +101,15 @@ namespace MeasPoints.Tests
             Pump();
         }
 
+        /// <summary>"Přidat body", a click on each model point, then Esc in the view.</summary>
+        protected void AddPoints(params (double X, double Y, double Z)[] points)
+        {
+            Click("Přidat body");
+            foreach (var p in points) ClickAt(p.X, p.Y, p.Z);
+            Cad.EndPickTool();
+            Pump();
+        }
+
         /// <summary>Press at one model point, drag to another and release there.</summary>
         protected void DragFromTo(V3 from, V3 to)
         {

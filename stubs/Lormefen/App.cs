@@ -44,8 +44,6 @@ namespace Lormefen
         public MeldeZa.Tool PickTool { get; private set; }
         public EntityFilter PickFilter { get; private set; }
 
-        public event Action ToolChanged;
-
         public string Title => Part.Title;
         public JalraNex.DocumentEnumType Type => JalraNex.DocumentEnumType.cmPart;
         public string GetPath() => Part.Folder;
@@ -57,7 +55,6 @@ namespace Lormefen
             PickTool = tool;
             PickFilter = activeFilter as EntityFilter;
             ((MeldeZa.ITool)tool).OnToolPushed(null);
-            ToolChanged?.Invoke();
         }
 
         /// <summary>Ends the pick tool (also Esc in the view); the tool hears OnToolPoped.</summary>
@@ -67,7 +64,6 @@ namespace Lormefen
             PickTool = null;
             PickFilter = null;
             ((MeldeZa.ITool)tool).OnToolPoped();
-            ToolChanged?.Invoke();
         }
     }
 

@@ -55,13 +55,6 @@ namespace Lormefen
             }
             return Math.Sqrt(d);
         }
-
-        public bool Contains(V3 p, double tol = 1e-9)
-        {
-            for (int i = 0; i < 3; i++)
-                if (p[i] < Min[i] - tol || p[i] > Max[i] + tol) return false;
-            return true;
-        }
     }
 
     /// <summary>
