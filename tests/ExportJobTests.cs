@@ -59,6 +59,18 @@ namespace MeasPoints.Tests
             Pump();
             Assert.Empty(Project.Points);
             Assert.Contains(Messages, m => m.Contains("Po změně UCS"));
+
+            Click("Horní plocha");                 // a top in the other UCS, all its points removed: a UCS change drops the top too
+            ClickAt(20, 40, 20);
+            var grid = Field<DataGridView>(Dialog, "_grid");
+            grid.SelectAll();
+            Click("Odebrat bod");
+            Field<ComboBox>(Dialog, "_cbUcs").SelectedIndex = 1;
+            Pump();
+            OnDialog<SettingsForm>(dlg => ButtonOf(dlg, "Uložit").PerformClick());
+            Click("Nastavení…");
+            Assert.Empty(Project.Points);
+            Assert.Null(Project.PresetTop);
         }
 
         [Fact]
@@ -113,6 +125,12 @@ namespace MeasPoints.Tests
             Assert.Contains(Messages, m => m.StartsWith("Soubor již existuje"));
             Assert.DoesNotContain(Messages, m => m.StartsWith("Exportováno"));
             Assert.Equal(new[] { "0.01", "0.01" }, XDocument.Load(xml).Descendants("toleranceLabelRef").Select(t => t.Value));
+
+            Project.Points[0].ToleranceLabel = "";       // refused by the writer: the file written before stays whole
+            Messages.Clear();
+            Click("Export XML");
+            Assert.Contains(Messages, m => m.StartsWith("Export se nezdařil") && m.Contains("P1 nemá toleranci"));
+            Assert.Equal(new[] { "0.01", "0.01" }, XDocument.Load(xml).Descendants("toleranceLabelRef").Select(t => t.Value));
         }
 
         [Fact]
@@ -133,6 +151,15 @@ namespace MeasPoints.Tests
             Assert.Equal(new[] { "Plane", "Line", "Line", "Line", "Line" }, doc.Descendants("Features").Single().Elements().Select(e => e.Name.LocalName));
             Assert.Equal("Střed desky", (string)doc.Descendants("UCS").Single().Attribute("name"));
             Assert.Equal("0.0000", (string)doc.Descendants("step").Single().Attribute("NominalZ"));
+
+            var grid = Field<DataGridView>(Dialog, "_grid");     // line 2 removed: refused, the file written before stays whole
+            grid.ClearSelection();
+            foreach (DataGridViewRow row in grid.Rows) row.Selected = ((MeasPoint)row.DataBoundItem).Feature == "Line 2";
+            Click("Odebrat bod");
+            Messages.Clear();
+            Click("Export XML");
+            Assert.Contains(Messages, m => m.StartsWith("Export se nezdařil") && m.Contains("Line 2"));
+            Assert.Equal(5, XDocument.Load(Xml("blok_Preset_P.xml")).Descendants("Features").Single().Elements().Count());
         }
 
         [Fact]

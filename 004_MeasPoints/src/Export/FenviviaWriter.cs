@@ -52,7 +52,9 @@ namespace MeasPoints.Export {
         private static readonly CultureInfo Cz = CultureInfo.GetCultureInfo("cs-CZ");
 
         public static void WriteMeasure(FenviviaExportData data, string path) {
-            // File.Create truncates an existing file at this path.
+            // Validated before File.Create truncates an existing file at this path, so invalid data
+            // leaves that file whole.
+            ValidateMeasure(data);
             using (var fs = File.Create(path)) WriteMeasure(data, fs);
         }
 
@@ -73,6 +75,7 @@ namespace MeasPoints.Export {
                 });
         }
         public static void WritePreset(FenviviaExportData data, string path) {
+            ValidatePreset(data);
             using (var fs = File.Create(path)) WritePreset(data, fs);
         }
 

@@ -123,6 +123,9 @@ namespace MeasPoints.Model
                 // Normalized again because the transform may not keep the length exactly 1.
                 p.Normal = newUcs.ToLocalVector(modelN).Normalized();
             }
+            // The preset top was taken in the old frame and does not hold in the new one; it is
+            // picked again.
+            PresetTop = null;
             Ucs = newUcs;
             Points.ResetBindings();
         }
