@@ -140,7 +140,7 @@ namespace MeasPoints.Lormefen
         {
             // This is the folder of the host process's executable, so it points at the Lormefen
             // folder only while this code runs inside Lormefen.
-            get { return Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName); }
+            get { using (var process = Process.GetCurrentProcess()) return Path.GetDirectoryName(process.MainModule.FileName); }
         }
 
 

@@ -107,8 +107,9 @@ namespace MeasPoints.Model
                 if (r.Clearance < worst.Clearance) worst = r;
                 if (r.Clearance < -Tolerance || s >= len) break;
                 // Sphere-tracing step: the clearance is free space in every direction, so moving
-                // that far cannot skip an obstacle; MinStep bounds the count near surfaces.
-                s = Math.Min(len, s + Math.Max(MinStep, r.Clearance));
+                // that far cannot skip an obstacle; MinStep bounds the count near surfaces. At the
+                // first pose of the approach the ball touches the surface, so that step is MinStep.
+                s = Math.Min(len, s + Math.Max(MinStep, startsAtContact && s == 0 ? 0 : r.Clearance));
             }
             return worst;
         }

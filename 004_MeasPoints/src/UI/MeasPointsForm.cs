@@ -642,9 +642,8 @@ namespace MeasPoints.UI
             foreach (var p in _project.Points)
             {
                 var center = _project.Ucs.ToModelPoint(_project.GetPath(p).BallCenter);
-                // If any ball centre cannot be projected to the screen, the whole hit test returns
-                // null, not just that one point.
-                if (!_viewService.TryWorldToScreen(center, out double cx, out double cy)) return null;
+                // A ball centre that cannot be projected to the screen is skipped.
+                if (!_viewService.TryWorldToScreen(center, out double cx, out double cy)) continue;
                 // The hit radius is the larger of 8 pixels and the on-screen length of the probe
                 // radius along each UCS axis. For example, a 2 mm radius that shows as 15 pixels
                 // gives a 15-pixel hit radius.
@@ -700,7 +699,7 @@ namespace MeasPoints.UI
                 changed = new List<Model.MeasPoint> { target };
             }
             target.OffSurface = false;               // bod byl posunut na plochu
-            Log.Info($"Úprava bodů: bod {_project.Selected?.Name ?? target.Name} přesunut na {position}");
+            Log.Info($"Úprava bodů: bod {target.Name} přesunut na {position}");
             CheckCollisions(changed);
         }
 
