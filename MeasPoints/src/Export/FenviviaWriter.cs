@@ -12,13 +12,13 @@ namespace MeasPoints.Export {
         public string PartPath { get; set; }                    // Header/@partName
         public string XmlPath { get; set; }                     // Header/@xmlName
         public string UcsName { get; set; }                     // UCS/@name
-        public MeasPoints.Model.Probe Probe { get; set; }
+        public Probe Probe { get; set; }
         public double ApproachDistance { get; set; }
         public double ZClear { get; set; }
         /// <summary>
         /// Defaults to the moment the object is created, not the moment it is written.
         /// </summary>
-        public System.DateTime Date { get; set; } = System.DateTime.Now;
+        public DateTime Date { get; set; } = DateTime.Now;
         public double Feed { get; set; } = 500;
 
         public IList<MeasPoint> Points { get; set; } = new List<MeasPoint>();                     // MEASURE
@@ -27,7 +27,7 @@ namespace MeasPoints.Export {
         /// <summary>
         /// Used only by the preset; the measure program always writes zero.
         /// </summary>
-        public MeasPoints.Model.Vec3 Nominal { get; set; }        // step/@NominalX..Z
+        public Vec3 Nominal { get; set; }        // step/@NominalX..Z
         public IList<FenviviaFeature> Features { get; set; } = new List<FenviviaFeature>();               // PRESET
     }
 
@@ -63,7 +63,7 @@ namespace MeasPoints.Export {
             // untouched.
             ValidateMeasure(data);
             Write(data, stream, stepName: "QMeasure", stepType: "measure", template: "QUALITYMEASURE",
-                nominal: new MeasPoints.Model.Vec3(0, 0, 0), indentChars: "  ", compactEmptyElements: false,
+                nominal: new Vec3(0, 0, 0), indentChars: "  ", compactEmptyElements: false,
                 writeFeatures: w => {
                     // All measure points go into one Points element, with indices starting at 1.
                     w.WriteStartElement("Points");
@@ -106,7 +106,7 @@ namespace MeasPoints.Export {
         }
 
         private static void Write(FenviviaExportData data, Stream stream, string stepName, string stepType,
-            string template, MeasPoints.Model.Vec3 nominal, string indentChars, bool compactEmptyElements,
+            string template, Vec3 nominal, string indentChars, bool compactEmptyElements,
             Action<XmlWriter> writeFeatures) {
             // No BOM here, because the BOM is written by hand once the text is finished.
             var settings = new XmlWriterSettings {
@@ -205,7 +205,7 @@ namespace MeasPoints.Export {
                 d.ApproachDistance, d.ZClear);
             // The export's ApproachDistance fills approach, retract and search alike. The probe's
             // own Approach, Retract and Search appear only in the header.
-            string stride = Num(d.ApproachDistance);
+            string distance = Num(d.ApproachDistance);
             w.WriteStartElement("Point");
             Attr(w, "version", "1"); Attr(w, "prompt", "Point");
             Attr(w, "selectClass", selectClass);                       // FM/F
@@ -215,9 +215,9 @@ namespace MeasPoints.Export {
             Attr(w, "figID", "1");
             Attr(w, "sensorID", d.Probe.Sensor ?? "");
             Attr(w, "probe", d.Probe.Name ?? "");
-            Attr(w, "approach", stride);
-            Attr(w, "retract", stride);
-            Attr(w, "search", stride);
+            Attr(w, "approach", distance);
+            Attr(w, "retract", distance);
+            Attr(w, "search", distance);
             Attr(w, "zclear", Num(d.ZClear));
             Attr(w, "gap", "0");
             Attr(w, "manual", "N");
@@ -248,7 +248,7 @@ namespace MeasPoints.Export {
             w.WriteEndElement();
             w.WriteEndElement();       // Point
         }
-        private static void WriteMove(XmlWriter w, MeasPoints.Model.Vec3 p, string feed) {
+        private static void WriteMove(XmlWriter w, Vec3 p, string feed) {
             w.WriteStartElement("move");
             Attr(w, "version", "1");
             w.WriteStartElement("Point");

@@ -45,7 +45,7 @@ namespace MeasPoints.Export {
         /// </summary>
         public static ProjectFile FromProject(MeasProject project, string partPath) {
             var u = project.Ucs;
-            var f = new ProjectFile {
+            return new ProjectFile {
                 Type = project.Type,
                 Saved = DateTime.Now.ToString("s"),
                 PartName = partPath,
@@ -69,7 +69,6 @@ namespace MeasPoints.Export {
                     Tolerance = p.ToleranceLabel
                 }).ToList()
             };
-            return f;
         }
 
         /// <summary>

@@ -154,7 +154,7 @@ namespace MeasPoints.Lormefen
             IApplication app =
                 TryConnect("AppAccess v aktivačním kontextu", () =>
                     SelteviaActivationContext.Run(ProgramDir, () =>
-                        (object)((IAppAccess)new AppAccessClass()).GetApplication()))
+                        ((IAppAccess)new AppAccessClass()).GetApplication()))
                 ?? TryConnect("ApiShellApp.GetSelteviaApp", () => ApiShellApp.Instance.GetSelteviaApp());
 
             if (app == null)

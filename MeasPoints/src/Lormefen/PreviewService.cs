@@ -133,7 +133,7 @@ namespace MeasPoints.Lormefen
         {
             // Hiding and popping are tried separately so a failed hide still attempts the pop, and
             // one bad figure does not stop the rest.
-            try { ((IDisplayFigure)f).Show = 0; }
+            try { f.Show = 0; }
             catch (Exception ex) { Log.Error("Skrytí figury selhalo", ex); }
             try { _factory.PopFigure(f); }
             catch (Exception ex) { Log.Error("PopFigure selhal", ex); }
@@ -182,22 +182,22 @@ namespace MeasPoints.Lormefen
             // Render mode and transparency are set both before and after PushFigure, so they hold
             // whether or not the push resets them.
             var mode = _transparency > 0 ? RenderOption.cmRenderTransparency : RenderOption.cmRenderShade;
-            ((IDisplayFigure)fig).RenderMode = mode;
-            ((IDisplayFigure)fig).Transparency = _transparency;
-            ((IDisplayFigure)fig).Show = 1;
+            fig.RenderMode = mode;
+            fig.Transparency = _transparency;
+            fig.Show = 1;
             _factory.PushFigure(fig);
             // Recorded only after a successful push, so RemoveAll pops only figures the factory
             // received.
             _figures.Add(fig);
-            ((IDisplayFigure)fig).RenderMode = mode;
-            ((IDisplayFigure)fig).Transparency = _transparency;
+            fig.RenderMode = mode;
+            fig.Transparency = _transparency;
         }
 
         // --- stavba tvarů: PrimitiveType + IDisplayFigureAttribute ------------
 
         private static void AddSphere(DisplayFigure fig, Vec3 center, double radius, Color color)
         {
-            var attr = ((IDisplayFigure)fig).CreatePrimitive(PrimitiveType.cmDisplayFigureSphere);
+            var attr = fig.CreatePrimitive(PrimitiveType.cmDisplayFigureSphere);
             ((IDisplayFigureSphere)attr).Radius = radius;
             SetPlacement(attr, center, null, color);
         }
@@ -210,7 +210,7 @@ namespace MeasPoints.Lormefen
             // Zero-length segments are skipped because the direction d / len would divide by
             // nearly zero.
             if (len < 1e-6) return;
-            var attr = ((IDisplayFigure)fig).CreatePrimitive(PrimitiveType.cmDisplayFigureCylinder);
+            var attr = fig.CreatePrimitive(PrimitiveType.cmDisplayFigureCylinder);
             var cyl = (IDisplayFigureCylinder)attr;
             cyl.Radius = radius;
             cyl.Height = len;
@@ -230,7 +230,7 @@ namespace MeasPoints.Lormefen
                 AddSegment(fig, bottom, top, r0, color);
                 return;
             }
-            var attr = ((IDisplayFigure)fig).CreatePrimitive(PrimitiveType.cmDisplayFigureCone);
+            var attr = fig.CreatePrimitive(PrimitiveType.cmDisplayFigureCone);
             var cone = (IDisplayFigureCone)attr;
             cone.Radius1 = r0;
             cone.Radius2 = r1;

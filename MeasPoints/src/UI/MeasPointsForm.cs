@@ -255,7 +255,7 @@ namespace MeasPoints.UI
         {
             _local = Settings.AppSettings.LoadLocal();
             Log.DebugEnabled = _local.Debug;
-            _settings = Settings.AppSettings.LoadShared(_local, out var source, out _settingsMessage);
+            _settings = Settings.AppSettings.LoadShared(_local, out _, out _settingsMessage);
         }
 
         /// <summary>Aplikuje načtené nastavení na UI a model.
@@ -558,7 +558,7 @@ namespace MeasPoints.UI
                 _project.SetPresetTop(box, _settings.Defaults.PresetEdgeOffset, _settings.Defaults.PresetDepth);
                 // The "Rovina Z" points are skipped here. They come from a separate pick and are
                 // checked when that pick is made.
-                CheckCollisions(_project.Points.Where(pt => pt.Feature != "Rovina Z").ToList());
+                CheckCollisions(_project.Points.Where(pt => pt.Feature != Model.PresetGenerator.PlaneLabel).ToList());
                 CheckPlaneInsideTop();
             }
             catch (InvalidOperationException ex) { Info(ex.Message, MessageBoxIcon.Warning, "Preset"); }
@@ -572,7 +572,7 @@ namespace MeasPoints.UI
             var normal = _project.Ucs.ToLocalVector(p.Normal).Normalized();
             _project.SetPresetPlane(Model.PresetGenerator.MirrorPlanePoints(position, normal));
             CheckCollisions(_project.Points
-                .Where(pt => pt.Feature == "Rovina Z").ToList());
+                .Where(pt => pt.Feature == Model.PresetGenerator.PlaneLabel).ToList());
             Log.Info($"Preset – bod roviny Z: {position}, normála {normal}");
             CheckPlaneInsideTop();
         }
@@ -584,7 +584,7 @@ namespace MeasPoints.UI
             if (top == null) return;
             // Only X and Y are compared with the top face box. The Z of the plane points is not
             // checked here.
-            var outside = _project.Points.Where(pt => pt.Feature == "Rovina Z")
+            var outside = _project.Points.Where(pt => pt.Feature == Model.PresetGenerator.PlaneLabel)
                 .Where(pt => pt.X < top.Min.X || pt.X > top.Max.X || pt.Y < top.Min.Y || pt.Y > top.Max.Y)
                 .Select(pt => pt.Name).ToList();
             if (outside.Count > 0)
@@ -679,13 +679,13 @@ namespace MeasPoints.UI
             {
                 if (target.Normal.Dot(normal) < 0.99)
                 {
-                    string where = target.Feature == "Rovina Z" ? "horní ploše" : "jeho stěně";
+                    string where = target.Feature == Model.PresetGenerator.PlaneLabel ? "horní ploše" : "jeho stěně";
                     Info($"Bod {target.Name} ({target.Feature}) lze přesunout jen po {where}.", MessageBoxIcon.Information, "Úprava bodů");
                     return;
                 }
                 target.Position = position; target.Normal = normal;
                 changed = new List<Model.MeasPoint> { target };
-                if (target.Feature == "Rovina Z") CheckPlaneInsideTop();
+                if (target.Feature == Model.PresetGenerator.PlaneLabel) CheckPlaneInsideTop();
             }
             else                                   // tolerance se převezme z nové plochy, jen pokud odpovídala barvě původní plochy
             {
@@ -800,11 +800,11 @@ namespace MeasPoints.UI
                 _cbType.SelectedIndex = file.Type == Model.MeasType.Preset ? 1 : 0;
 
                 // Dotyk podle souboru (existuje-li)
-                var saveProbe = _settings.Probes.FirstOrDefault(p => p.Name == file.Probe?.Name);
-                if (saveProbe != null)
+                var savedProbe = _settings.Probes.FirstOrDefault(p => p.Name == file.Probe?.Name);
+                if (savedProbe != null)
                 {
-                    _cbProbe.SelectedItem = saveProbe;
-                    _project.Probe = saveProbe;
+                    _cbProbe.SelectedItem = savedProbe;
+                    _project.Probe = savedProbe;
                 }
                 else
                 {
@@ -888,7 +888,7 @@ namespace MeasPoints.UI
             if (preset && _project.PresetTop == null)
             { Info("Vyberte horní plochu.", MessageBoxIcon.Warning, "Export XML"); return; }
             // A Preset needs all four mirrored "Rovina Z" points before it can be exported.
-            if (preset && _project.Points.Count(p => p.Feature == "Rovina Z") != 4)
+            if (preset && _project.Points.Count(p => p.Feature == Model.PresetGenerator.PlaneLabel) != 4)
             { Info("Vyberte bod roviny Z.", MessageBoxIcon.Warning, "Export XML"); return; }
             if (_project.Points.Count == 0)
             { Info("Seznam bodů je prázdný.", MessageBoxIcon.Warning, "Export XML"); return; }
@@ -974,8 +974,8 @@ namespace MeasPoints.UI
             {
                 new Export.FenviviaFeature
                 {
-                    Kind = Export.FenviviaFeatureKind.Plane, Label = "Rovina Z", FeatureId = "N0001",
-                    Points = _project.Points.Where(p => p.Feature == "Rovina Z").ToList()
+                    Kind = Export.FenviviaFeatureKind.Plane, Label = Model.PresetGenerator.PlaneLabel, FeatureId = "N0001",
+                    Points = _project.Points.Where(p => p.Feature == Model.PresetGenerator.PlaneLabel).ToList()
                 }
             };
             // Four line features are built, with IDs L0001 to L0004. Only line 1 has UseForC set.

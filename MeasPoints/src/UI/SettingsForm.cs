@@ -332,9 +332,7 @@ namespace MeasPoints.UI
         {
             // Only the folder is taken from the text box; Debug is irrelevant to loading.
             var source = new LocalSettings { SharedFolder = _txtFolder.Text.Trim() };
-            SettingsSource kind;
-            string message;
-            var settings = AppSettings.LoadShared(source, out kind, out message);
+            var settings = AppSettings.LoadShared(source, out _, out string message);
             _lblSource.Text = message;
             Bind(settings);
         }
