@@ -6,7 +6,7 @@ namespace interop.JalraNex
     using System.Threading;
     
     
-    internal sealed partial class _IDimensionEvents_EventProvider : _IDimensionEvents_Event, IDisposable
+    internal sealed partial class _IUndoRedoEvents_EventProvider : _IUndoRedoEvents_Event, IDisposable
     {
         
         // Connection Manager
@@ -21,63 +21,59 @@ namespace interop.JalraNex
         // Private Method
         private void Init()
         {
-            // Init runs lazily on the first add while the monitor is held; it finds the connection
-            // point for this event interface and starts an empty sink list, so both fields are set
-            // together.
+            // Init must run before any Advise; it binds to the undo/redo event interface and
+            // starts an empty sink list.
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCPoint = null;
-            System.Guid _IDimensionEvents_GUID = new System.Guid(new byte[] {
-                        200,
-                        183,
-                        166,
-                        245,
-                        14,
-                        157,
-                        18,
-                        79,
-                        179,
-                        69,
-                        103,
-                        137,
-                        171,
-                        205,
-                        239,
-                        18});
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref _IDimensionEvents_GUID, out pCPoint);
-            // The container is held only weakly, so Target can be null if it has been collected,
-            // and the cast call would then throw inside the add accessor.
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCPoint));
+            System.Guid _IUndoRedoEvents_GUID = new System.Guid(new byte[] {
+                        213,
+                        228,
+                        243,
+                        194,
+                        122,
+                        107,
+                        141,
+                        92,
+                        158,
+                        15,
+                        26,
+                        43,
+                        60,
+                        77,
+                        94,
+                        111});
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref _IUndoRedoEvents_GUID, out pCPoint);
+            // The container is held weakly, so a collected container leaves Target null and the
+            // find call above fails.
+            this.m_ConnectionPoint = pCPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
         // Event
-        public void add_OnDimensionUpdated(_IDimensionEvents_OnDimensionUpdatedEventHandler value)
+        public void add_OnUndoItemAdded(_IUndoRedoEvents_OnUndoItemAddedEventHandler value)
         {
             // Creating thread safety in this method
             System.Threading.Monitor.Enter(this);
-            // Every add creates a new sink helper with its own Advise cookie, so one subscription
-            // costs one connection, not one shared sink per event.
+            // The monitor is taken on this instance, so adds and removes for both undo and redo
+            // events are serialized with one another.
             try
             {
-                // A null connection point means either no handler was ever added or the last
-                // handler was removed, so the lookup must run again.
+                // Null after the last removal too, so subscribing again starts a new lookup.
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
                 }
                 // Create an object responsible to call back the client
-                interop.JalraNex._IDimensionEvents_SinkHelper pSinkHelper = new interop.JalraNex._IDimensionEvents_SinkHelper();
-                // The cookie from Advise is the only handle Unadvise accepts later, so it must be
-                // stored on the sink that owns it.
+                interop.JalraNex._IUndoRedoEvents_SinkHelper pSinkHelper = new interop.JalraNex._IUndoRedoEvents_SinkHelper();
+                // Each add advises a separate sink, so the source sees one connection for each
+                // handler added.
                 int dwCookie = 0;
                 
                 // Advise the connection point
                 ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(this.m_ConnectionPoint)).Advise(((System.Object)(pSinkHelper)), out dwCookie);
                 pSinkHelper.m_dwCookie = dwCookie;
-                // Only this delegate field is set on the sink; the sink's other event field stays
-                // null, so the sink forwards just this one event.
-                pSinkHelper.m_OnDimensionUpdatedDelegate = value;
-                // The sink is listed only after Advise succeeds; if Advise throws, nothing is
-                // recorded and the finally block still releases the lock.
+                pSinkHelper.m_OnUndoItemAddedDelegate = value;
+                // Listed only after a successful Advise, so the list never holds a sink without a
+                // valid cookie.
                 m_aEventSinkHelpers.Add(pSinkHelper);
             }
             finally
@@ -87,14 +83,14 @@ namespace interop.JalraNex
         }
         
         // Event
-        public void remove_OnDimensionUpdated(_IDimensionEvents_OnDimensionUpdatedEventHandler value)
+        public void remove_OnUndoItemAdded(_IUndoRedoEvents_OnUndoItemAddedEventHandler value)
         {
             // Creating thread safety in this method
             System.Threading.Monitor.Enter(this);
             try
             {
-                // A null list means Init never ran or every sink was already removed, so removing
-                // a handler then does nothing.
+                // Removing with no sinks listed, or a handler never added, leaves everything
+                // unchanged.
                 if ((m_aEventSinkHelpers != null))
                 {
                     // Check whether the point was advised of this sink
@@ -105,26 +101,25 @@ namespace interop.JalraNex
                     Index = (Index + 1))
                     {
                         // Get the sink helper
-                        interop.JalraNex._IDimensionEvents_SinkHelper Sink = ((interop.JalraNex._IDimensionEvents_SinkHelper)(m_aEventSinkHelpers[Index]));
-                        // Matching uses delegate equality and stops at the first hit, so adding
-                        // the same handler twice needs two removes.
-                        if (((Sink.m_OnDimensionUpdatedDelegate != null) 
-                                    && Sink.m_OnDimensionUpdatedDelegate.Equals(value)))
+                        interop.JalraNex._IUndoRedoEvents_SinkHelper Sink = ((interop.JalraNex._IUndoRedoEvents_SinkHelper)(m_aEventSinkHelpers[Index]));
+                        // Only sinks carrying an undo delegate are checked; redo sinks share the
+                        // list but are never matched here.
+                        if (((Sink.m_OnUndoItemAddedDelegate != null) 
+                                    && Sink.m_OnUndoItemAddedDelegate.Equals(value)))
                         {
-                            // RemoveAt shifts later items down, which is why the loop always
-                            // breaks right after a match instead of going on.
+                            // The loop breaks after every match, because the removal shifts
+                            // indexes and Count still holds the old size.
                             m_aEventSinkHelpers.RemoveAt(Index);
                             m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
-                            // Count was taken before the removal, so Count > 1 means other sinks,
-                            // possibly for the other event, still use this connection point.
+                            // Count is the size before removal, so Count > 1 means sinks remain
+                            // and the connection point must stay.
                             if ((Count > 1))
                             {
                                 break;
                             }
                             // Release reference to connection point
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                            // Clearing both fields makes the next add call Init and find a fresh
-                            // connection point.
+                            // Both fields go back to null so a later add calls Init again.
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -139,12 +134,12 @@ namespace interop.JalraNex
         }
         
         // Event
-        public void add_OnDimensionRenamed(_IDimensionEvents_OnDimensionRenamedEventHandler value)
+        public void add_OnRedoItemAdded(_IUndoRedoEvents_OnRedoItemAddedEventHandler value)
         {
             // Creating thread safety in this method
             System.Threading.Monitor.Enter(this);
-            // Same pattern as the other add accessor: the lock covers the lazy Init, the Advise
-            // call and the list update.
+            // Same locking as the undo add, so the two events share one connection point and one
+            // sink list.
             try
             {
                 if ((this.m_ConnectionPoint == null))
@@ -152,13 +147,13 @@ namespace interop.JalraNex
                     this.Init();
                 }
                 // Create an object responsible to call back the client
-                interop.JalraNex._IDimensionEvents_SinkHelper pSinkHelper = new interop.JalraNex._IDimensionEvents_SinkHelper();
+                interop.JalraNex._IUndoRedoEvents_SinkHelper pSinkHelper = new interop.JalraNex._IUndoRedoEvents_SinkHelper();
                 int dwCookie = 0;
                 
                 // Advise the connection point
                 ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(this.m_ConnectionPoint)).Advise(((System.Object)(pSinkHelper)), out dwCookie);
                 pSinkHelper.m_dwCookie = dwCookie;
-                pSinkHelper.m_OnDimensionRenamedDelegate = value;
+                pSinkHelper.m_OnRedoItemAddedDelegate = value;
                 m_aEventSinkHelpers.Add(pSinkHelper);
             }
             finally
@@ -168,7 +163,7 @@ namespace interop.JalraNex
         }
         
         // Event
-        public void remove_OnDimensionRenamed(_IDimensionEvents_OnDimensionRenamedEventHandler value)
+        public void remove_OnRedoItemAdded(_IUndoRedoEvents_OnRedoItemAddedEventHandler value)
         {
             // Creating thread safety in this method
             System.Threading.Monitor.Enter(this);
@@ -184,16 +179,16 @@ namespace interop.JalraNex
                     Index = (Index + 1))
                     {
                         // Get the sink helper
-                        interop.JalraNex._IDimensionEvents_SinkHelper Sink = ((interop.JalraNex._IDimensionEvents_SinkHelper)(m_aEventSinkHelpers[Index]));
-                        // Only sinks whose renamed delegate is set can match, so sinks for the
-                        // updated event are skipped here.
-                        if (((Sink.m_OnDimensionRenamedDelegate != null) 
-                                    && Sink.m_OnDimensionRenamedDelegate.Equals(value)))
+                        interop.JalraNex._IUndoRedoEvents_SinkHelper Sink = ((interop.JalraNex._IUndoRedoEvents_SinkHelper)(m_aEventSinkHelpers[Index]));
+                        // Matching is by delegate equality, first hit only; a handler added twice
+                        // needs two removes.
+                        if (((Sink.m_OnRedoItemAddedDelegate != null) 
+                                    && Sink.m_OnRedoItemAddedDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(Index);
                             m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
-                            // Count is from before the removal; 1 means this was the last sink of
-                            // either event, and only then is the connection point released.
+                            // The last sink of either event releases the connection point; with
+                            // others left it only unadvises this one.
                             if ((Count > 1))
                             {
                                 break;
@@ -214,7 +209,7 @@ namespace interop.JalraNex
         }
         
         // Constructor
-        public _IDimensionEvents_EventProvider(object objectWithCP)
+        public _IUndoRedoEvents_EventProvider(object objectWithCP)
         {
             // Keep a "WeakReference" to the connection point container
             m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(objectWithCP)), false);

@@ -44,7 +44,7 @@ namespace interop.JalraNex
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref _IPaneEvents_GUID, out pCPoint);
             // Target is weak, so this path depends on the container still being alive when the
             // first handler is added.
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCPoint));
+            this.m_ConnectionPoint = pCPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
