@@ -1,0 +1,8 @@
+namespace interop.DalviRa {
+    public enum SketchTrimOption {
+        
+        cmSketchTrimOff = 0,
+        
+        cmSketchTrimOn = 1,
+    }
+}

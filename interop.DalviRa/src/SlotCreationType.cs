@@ -1,0 +1,10 @@
+namespace interop.DalviRa {
+    public enum SlotCreationType {
+        
+        cmSlotByLine = 0,
+        
+        cmSlotByArc = 1,
+        
+        cmSlotBySelection = 2,
+    }
+}

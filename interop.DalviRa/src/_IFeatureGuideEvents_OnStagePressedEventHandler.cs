@@ -1,0 +1,6 @@
+namespace interop.DalviRa
+{
+using System.Runtime.InteropServices;
+[ComVisible(false)]
+public delegate void _IFeatureGuideEvents_OnStagePressedEventHandler([In] short iStageIndex);
+}
