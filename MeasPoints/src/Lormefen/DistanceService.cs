@@ -199,13 +199,13 @@ namespace MeasPoints.Lormefen
                         skipped++;
                 }
 
-                string wire = $"těles s plochami, {skipped} drátových přeskočeno";
+                string what = $"těles s plochami, {skipped} drátových přeskočeno";
                 // Fallback: when no body has faces, the model's individual faces are measured
                 // instead.
                 if (solids.Count == 0)
                 {
                     solids = ToList(geom.GetEntitiesListByFilter(EntityEnumType.cmFace));
-                    wire = "ploch (žádná tělesa)";
+                    what = "ploch (žádná tělesa)";
                 }
 
                 foreach (ISelteviaEntity e in solids)
@@ -229,7 +229,7 @@ namespace MeasPoints.Lormefen
                 // from several threads at once.
                 _boxDist = new double[_entities.Count];
                 _order = new int[_entities.Count];
-                Description = $"{_entities.Count} {wire}";
+                Description = $"{_entities.Count} {what}";
             }
 
 

@@ -90,7 +90,7 @@ namespace MeasPoints.Lormefen
             GeomData geom, IGeomServices gs, List<ISelteviaEntity> faces, List<Box3> boxes, double tolerance, double maxDistance)
         {
             Vec3 m = ucs.ToModelPoint(p.Position);
-            double[] mm = new double[] { m.X, m.Y, m.Z };
+            double[] coords = new double[] { m.X, m.Y, m.Z };
             var candidates = new List<(double box, int face)>();
             for (int i = 0; i < faces.Count; i++)
             {
@@ -108,10 +108,10 @@ namespace MeasPoints.Lormefen
                 // Because every later box is at least this far, the current nearest face cannot be
                 // beaten.
                 if (t.box >= distance) break;
-                double d2 = gs.GetEntityPointDistance(faces[t.face], mm, out _);
-                if (d2 < distance)
+                double d = gs.GetEntityPointDistance(faces[t.face], coords, out _);
+                if (d < distance)
                 {
-                    distance = d2;
+                    distance = d;
                     nearest = t.face;
                 }
             }

@@ -216,12 +216,12 @@ namespace MeasPoints.UI
             pnlBot.Controls.Add(btnExport);
             pnlBot.Controls.Add(btnSettings);
 
-            var pnlBot2 = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.LeftToRight, Padding = new Padding(4, 4, 4, 0) };
-            pnlBot2.Controls.Add(_btnAdd);
-            pnlBot2.Controls.Add(_btnPlane);
-            pnlBot2.Controls.Add(_btnEdit);
-            pnlBot2.Controls.Add(btnDel);
-            pnlBot2.Controls.Add(btnFlip);
+            var pnlPointButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.LeftToRight, Padding = new Padding(4, 4, 4, 0) };
+            pnlPointButtons.Controls.Add(_btnAdd);
+            pnlPointButtons.Controls.Add(_btnPlane);
+            pnlPointButtons.Controls.Add(_btnEdit);
+            pnlPointButtons.Controls.Add(btnDel);
+            pnlPointButtons.Controls.Add(btnFlip);
 
             _lblInfo = new Label { Dock = DockStyle.Bottom, Height = 40, Padding = new Padding(4), AutoEllipsis = true };
 
@@ -229,7 +229,7 @@ namespace MeasPoints.UI
             Controls.Add(_grid);
             Controls.Add(pnlTop);
             Controls.Add(_lblInfo);
-            Controls.Add(pnlBot2);
+            Controls.Add(pnlPointButtons);
             Controls.Add(pnlBot);
             KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete && _grid.Focused) { RemoveSelected(); e.Handled = true; } };
 
