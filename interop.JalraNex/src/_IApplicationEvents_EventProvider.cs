@@ -73,12 +73,12 @@ namespace interop.JalraNex
                     this.Init();
                 }
                 _IApplicationEvents_SinkHelper sinkHelper = new _IApplicationEvents_SinkHelper();
-                int num = 0;
+                int cookie = 0;
                 // If Advise throws, the sink is never added to the list, so a later remove has no
                 // stale cookie to Unadvise.
-                this.m_ConnectionPoint.Advise(sinkHelper, out num);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 // The cookie must be stored on the sink, because remove can only find it there.
-                sinkHelper.m_dwCookie = num;
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_OnReadyDelegate = p0;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -98,7 +98,7 @@ namespace interop.JalraNex
         public void remove_OnReady(_IApplicationEvents_OnReadyEventHandler p0)
         {
             bool lockTaken = false;
-            int num;
+            int count;
             _IApplicationEvents_SinkHelper sinkHelper;
             try
             {
@@ -109,8 +109,8 @@ namespace interop.JalraNex
                 {
                     // This count is taken before the removal. A value of 1 therefore means the
                     // list is now empty.
-                    num = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; index < num; index++)
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
                     {
                         sinkHelper = (_IApplicationEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                         // Sinks created for OnClose have a null OnReady field, so the null check
@@ -124,7 +124,7 @@ namespace interop.JalraNex
                             // The count covers sinks for every event of this interface, so the
                             // connection point is released only when the last handler of any kind
                             // goes. Clearing both fields makes the next add run Init again.
-                            if (num <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -160,9 +160,9 @@ namespace interop.JalraNex
                     this.Init();
                 }
                 _IApplicationEvents_SinkHelper sinkHelper = new _IApplicationEvents_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_OnCloseDelegate = p0;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -181,22 +181,22 @@ namespace interop.JalraNex
         public void remove_OnClose(_IApplicationEvents_OnCloseEventHandler p0)
         {
             bool lockTaken = false;
-            int num;
+            int count;
             _IApplicationEvents_SinkHelper sinkHelper;
             try
             {
                 Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    num = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; index < num; index++)
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
                     {
                         sinkHelper = (_IApplicationEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnCloseDelegate != null && sinkHelper.m_OnCloseDelegate.Equals(p0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            if (num <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;

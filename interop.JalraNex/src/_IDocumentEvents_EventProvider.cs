@@ -59,9 +59,9 @@ namespace interop.JalraNex
                     this.Init();
                 }
                 _IDocumentEvents_SinkHelper sinkHelper = new _IDocumentEvents_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_OnDocumentModifiedDelegate = p0;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -80,15 +80,15 @@ namespace interop.JalraNex
         public void remove_OnDocumentModified(_IDocumentEvents_OnDocumentModifiedEventHandler p0)
         {
             bool lockTaken = false;
-            int num;
+            int count;
             _IDocumentEvents_SinkHelper sinkHelper;
             try
             {
                 Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    num = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; index < num; index++)
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
                     {
                         sinkHelper = (_IDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnDocumentModifiedDelegate != null && sinkHelper.m_OnDocumentModifiedDelegate.Equals(p0))
@@ -98,7 +98,7 @@ namespace interop.JalraNex
                             // The count was taken before the removal, so 1 means no document-event
                             // sinks remain. The connection point is released and the next add
                             // looks it up again.
-                            if (num <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -134,9 +134,9 @@ namespace interop.JalraNex
                     this.Init();
                 }
                 _IDocumentEvents_SinkHelper sinkHelper = new _IDocumentEvents_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_OnDocumentSavedCleanDelegate = p0;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -155,22 +155,22 @@ namespace interop.JalraNex
         public void remove_OnDocumentSavedClean(_IDocumentEvents_OnDocumentSavedCleanEventHandler p0)
         {
             bool lockTaken = false;
-            int num;
+            int count;
             _IDocumentEvents_SinkHelper sinkHelper;
             try
             {
                 Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    num = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; index < num; index++)
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
                     {
                         sinkHelper = (_IDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnDocumentSavedCleanDelegate != null && sinkHelper.m_OnDocumentSavedCleanDelegate.Equals(p0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            if (num <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;

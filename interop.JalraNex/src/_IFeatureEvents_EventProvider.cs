@@ -54,9 +54,9 @@ namespace interop.JalraNex
                     this.Init();
                 }
                 _IFeatureEvents_SinkHelper sinkHelper = new _IFeatureEvents_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_OnFeatureAddedDelegate = p0;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -75,15 +75,15 @@ namespace interop.JalraNex
         public void remove_OnFeatureAdded(_IFeatureEvents_OnFeatureAddedEventHandler p0)
         {
             bool lockTaken = false;
-            int num;
+            int count;
             _IFeatureEvents_SinkHelper sinkHelper;
             try
             {
                 Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    num = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; index < num; index++)
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
                     {
                         sinkHelper = (_IFeatureEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnFeatureAddedDelegate != null && sinkHelper.m_OnFeatureAddedDelegate.Equals(p0))
@@ -93,7 +93,7 @@ namespace interop.JalraNex
                             // The count was taken before the removal and covers all five feature
                             // events. The connection point is released only when the last feature
                             // handler of any kind is gone.
-                            if (num <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -128,9 +128,9 @@ namespace interop.JalraNex
                     this.Init();
                 }
                 _IFeatureEvents_SinkHelper sinkHelper = new _IFeatureEvents_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_OnFeatureRemovedDelegate = p0;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -149,22 +149,22 @@ namespace interop.JalraNex
         public void remove_OnFeatureRemoved(_IFeatureEvents_OnFeatureRemovedEventHandler p0)
         {
             bool lockTaken = false;
-            int num;
+            int count;
             _IFeatureEvents_SinkHelper sinkHelper;
             try
             {
                 Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    num = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; index < num; index++)
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
                     {
                         sinkHelper = (_IFeatureEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnFeatureRemovedDelegate != null && sinkHelper.m_OnFeatureRemovedDelegate.Equals(p0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            if (num <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -197,9 +197,9 @@ namespace interop.JalraNex
                     this.Init();
                 }
                 _IFeatureEvents_SinkHelper sinkHelper = new _IFeatureEvents_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_OnFeatureModifiedDelegate = p0;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -218,22 +218,22 @@ namespace interop.JalraNex
         public void remove_OnFeatureModified(_IFeatureEvents_OnFeatureModifiedEventHandler p0)
         {
             bool lockTaken = false;
-            int num;
+            int count;
             _IFeatureEvents_SinkHelper sinkHelper;
             try
             {
                 Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    num = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; index < num; index++)
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
                     {
                         sinkHelper = (_IFeatureEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnFeatureModifiedDelegate != null && sinkHelper.m_OnFeatureModifiedDelegate.Equals(p0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            if (num <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -266,9 +266,9 @@ namespace interop.JalraNex
                     this.Init();
                 }
                 _IFeatureEvents_SinkHelper sinkHelper = new _IFeatureEvents_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_OnFeatureSuppressedDelegate = p0;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -287,22 +287,22 @@ namespace interop.JalraNex
         public void remove_OnFeatureSuppressed(_IFeatureEvents_OnFeatureSuppressedEventHandler p0)
         {
             bool lockTaken = false;
-            int num;
+            int count;
             _IFeatureEvents_SinkHelper sinkHelper;
             try
             {
                 Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    num = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; index < num; index++)
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
                     {
                         sinkHelper = (_IFeatureEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnFeatureSuppressedDelegate != null && sinkHelper.m_OnFeatureSuppressedDelegate.Equals(p0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            if (num <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -335,9 +335,9 @@ namespace interop.JalraNex
                     this.Init();
                 }
                 _IFeatureEvents_SinkHelper sinkHelper = new _IFeatureEvents_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_OnFeatureUnsuppressedDelegate = p0;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -356,22 +356,22 @@ namespace interop.JalraNex
         public void remove_OnFeatureUnsuppressed(_IFeatureEvents_OnFeatureUnsuppressedEventHandler p0)
         {
             bool lockTaken = false;
-            int num;
+            int count;
             _IFeatureEvents_SinkHelper sinkHelper;
             try
             {
                 Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    num = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; index < num; index++)
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
                     {
                         sinkHelper = (_IFeatureEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnFeatureUnsuppressedDelegate != null && sinkHelper.m_OnFeatureUnsuppressedDelegate.Equals(p0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            if (num <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
