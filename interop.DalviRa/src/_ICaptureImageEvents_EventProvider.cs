@@ -32,12 +32,12 @@ internal sealed class _ICaptureImageEvents_EventProvider : _ICaptureImageEvents_
       try
       {
          if (m_ConnectionPoint == null) Init();
-         _ICaptureImageEvents_SinkHelper _ICaptureImageEvents_SinkHelper = new _ICaptureImageEvents_SinkHelper();
+         _ICaptureImageEvents_SinkHelper sinkHelper = new _ICaptureImageEvents_SinkHelper();
          int cookie = 0;
-         m_ConnectionPoint.Advise(_ICaptureImageEvents_SinkHelper, out cookie);
-         _ICaptureImageEvents_SinkHelper.m_dwCookie = cookie;
-         _ICaptureImageEvents_SinkHelper.m_OnOkDelegate = value;
-         m_aEventSinkHelpers.Add(_ICaptureImageEvents_SinkHelper);
+         m_ConnectionPoint.Advise(sinkHelper, out cookie);
+         sinkHelper.m_dwCookie = cookie;
+         sinkHelper.m_OnOkDelegate = value;
+         m_aEventSinkHelpers.Add(sinkHelper);
       }
       finally
       {
@@ -55,15 +55,15 @@ internal sealed class _ICaptureImageEvents_EventProvider : _ICaptureImageEvents_
       {
          if (m_aEventSinkHelpers != null)
          {
-            int num = m_aEventSinkHelpers.Count;
-            for (int i = 0; i < num; i++)
+            int count = m_aEventSinkHelpers.Count;
+            for (int i = 0; i < count; i++)
             {
-               _ICaptureImageEvents_SinkHelper _ICaptureImageEvents_SinkHelper = (_ICaptureImageEvents_SinkHelper)m_aEventSinkHelpers[i];
-               if (_ICaptureImageEvents_SinkHelper.m_OnOkDelegate != null && _ICaptureImageEvents_SinkHelper.m_OnOkDelegate.Equals(value))
+               _ICaptureImageEvents_SinkHelper sinkHelper = (_ICaptureImageEvents_SinkHelper)m_aEventSinkHelpers[i];
+               if (sinkHelper.m_OnOkDelegate != null && sinkHelper.m_OnOkDelegate.Equals(value))
                {
                   m_aEventSinkHelpers.RemoveAt(i);
-                  m_ConnectionPoint.Unadvise(_ICaptureImageEvents_SinkHelper.m_dwCookie);
-                  if (num <= 1)
+                  m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                  if (count <= 1)
                   {
                      Marshal.ReleaseComObject(m_ConnectionPoint);
                      m_ConnectionPoint = null;

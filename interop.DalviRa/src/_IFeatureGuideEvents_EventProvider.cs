@@ -61,7 +61,7 @@ namespace interop.DalviRa {
                     return;
                 }
                 int count = this.m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 // The list is never left empty by remove, because emptying it nulls it. This guard
                 // covers an empty list reached through other paths.
                 if (0 >= count) {
@@ -72,24 +72,24 @@ namespace interop.DalviRa {
                     // Sinks are scanned in the order they were added, and only the first one whose
                     // delegate equals value is removed. If the same handler was added twice, it
                     // has two sinks and needs two removes.
-                    eventSinkHelper = (_IFeatureGuideEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                    eventSinkHelper = (_IFeatureGuideEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                     // Delegate Equals matches on the same target and method, so a new delegate
                     // built from the same method still finds its sink. Sinks created for other
                     // events have a null field here and are skipped.
                     if (eventSinkHelper.m_OnApplyDelegate != null && eventSinkHelper.m_OnApplyDelegate.Equals(value)) {
                         break;
                     }
-                    num++;
+                    index++;
                     // No sink holds this handler, so nothing is unadvised and the connection point
                     // stays as it is.
-                    if (num >= count) {
+                    if (index >= count) {
                         return;
                     }
                 }
                 // The index found above is removed before Unadvise, so the list no longer holds
                 // this sink even if Unadvise throws. The cookie is read from the sink kept in
                 // eventSinkHelper, not from the list.
-                this.m_aEventSinkHelpers.RemoveAt(num);
+                this.m_aEventSinkHelpers.RemoveAt(index);
                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                 // count was read before RemoveAt, so "count > 1" means other sinks are still
                 // advised. For example, with two subscribers count is 2, one is removed, and the
@@ -127,22 +127,22 @@ namespace interop.DalviRa {
                     return;
                 }
                 int count = this.m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 >= count) {
                     return;
                 }
                 _IFeatureGuideEvents_SinkHelper eventSinkHelper;
                 while (true) {
-                    eventSinkHelper = (_IFeatureGuideEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                    eventSinkHelper = (_IFeatureGuideEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                     if (eventSinkHelper.m_OnPreviewDelegate != null && eventSinkHelper.m_OnPreviewDelegate.Equals(value)) {
                         break;
                     }
-                    num++;
-                    if (num >= count) {
+                    index++;
+                    if (index >= count) {
                         return;
                     }
                 }
-                this.m_aEventSinkHelpers.RemoveAt(num);
+                this.m_aEventSinkHelpers.RemoveAt(index);
                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                 if (count > 1) {
                     return;
@@ -173,22 +173,22 @@ namespace interop.DalviRa {
                     return;
                 }
                 int count = this.m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 >= count) {
                     return;
                 }
                 _IFeatureGuideEvents_SinkHelper eventSinkHelper;
                 while (true) {
-                    eventSinkHelper = (_IFeatureGuideEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                    eventSinkHelper = (_IFeatureGuideEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                     if (eventSinkHelper.m_OnCancelDelegate != null && eventSinkHelper.m_OnCancelDelegate.Equals(value)) {
                         break;
                     }
-                    num++;
-                    if (num >= count) {
+                    index++;
+                    if (index >= count) {
                         return;
                     }
                 }
-                this.m_aEventSinkHelpers.RemoveAt(num);
+                this.m_aEventSinkHelpers.RemoveAt(index);
                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                 if (count > 1) {
                     return;
@@ -219,22 +219,22 @@ namespace interop.DalviRa {
                     return;
                 }
                 int count = this.m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 >= count) {
                     return;
                 }
                 _IFeatureGuideEvents_SinkHelper eventSinkHelper;
                 while (true) {
-                    eventSinkHelper = (_IFeatureGuideEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                    eventSinkHelper = (_IFeatureGuideEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                     if (eventSinkHelper.m_OnOkDelegate != null && eventSinkHelper.m_OnOkDelegate.Equals(value)) {
                         break;
                     }
-                    num++;
-                    if (num >= count) {
+                    index++;
+                    if (index >= count) {
                         return;
                     }
                 }
-                this.m_aEventSinkHelpers.RemoveAt(num);
+                this.m_aEventSinkHelpers.RemoveAt(index);
                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                 if (count > 1) {
                     return;
@@ -265,22 +265,22 @@ namespace interop.DalviRa {
                     return;
                 }
                 int count = this.m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 >= count) {
                     return;
                 }
                 _IFeatureGuideEvents_SinkHelper eventSinkHelper;
                 while (true) {
-                    eventSinkHelper = (_IFeatureGuideEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                    eventSinkHelper = (_IFeatureGuideEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                     if (eventSinkHelper.m_OnStagePressedDelegate != null && eventSinkHelper.m_OnStagePressedDelegate.Equals(value)) {
                         break;
                     }
-                    num++;
-                    if (num >= count) {
+                    index++;
+                    if (index >= count) {
                         return;
                     }
                 }
-                this.m_aEventSinkHelpers.RemoveAt(num);
+                this.m_aEventSinkHelpers.RemoveAt(index);
                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                 if (count > 1) {
                     return;
@@ -311,22 +311,22 @@ namespace interop.DalviRa {
                     return;
                 }
                 int count = this.m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 >= count) {
                     return;
                 }
                 _IFeatureGuideEvents_SinkHelper eventSinkHelper;
                 while (true) {
-                    eventSinkHelper = (_IFeatureGuideEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                    eventSinkHelper = (_IFeatureGuideEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                     if (eventSinkHelper.m_OnStageReleasedDelegate != null && eventSinkHelper.m_OnStageReleasedDelegate.Equals(value)) {
                         break;
                     }
-                    num++;
-                    if (num >= count) {
+                    index++;
+                    if (index >= count) {
                         return;
                     }
                 }
-                this.m_aEventSinkHelpers.RemoveAt(num);
+                this.m_aEventSinkHelpers.RemoveAt(index);
                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                 if (count > 1) {
                     return;
@@ -357,22 +357,22 @@ namespace interop.DalviRa {
                     return;
                 }
                 int count = this.m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 >= count) {
                     return;
                 }
                 _IFeatureGuideEvents_SinkHelper eventSinkHelper;
                 while (true) {
-                    eventSinkHelper = (_IFeatureGuideEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                    eventSinkHelper = (_IFeatureGuideEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                     if (eventSinkHelper.m_OnPopDelegate != null && eventSinkHelper.m_OnPopDelegate.Equals(value)) {
                         break;
                     }
-                    num++;
-                    if (num >= count) {
+                    index++;
+                    if (index >= count) {
                         return;
                     }
                 }
-                this.m_aEventSinkHelpers.RemoveAt(num);
+                this.m_aEventSinkHelpers.RemoveAt(index);
                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                 if (count > 1) {
                     return;

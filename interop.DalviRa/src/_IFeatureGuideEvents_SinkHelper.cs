@@ -82,8 +82,7 @@ namespace interop.DalviRa {
         /// delegate starts null, and the cookie starts at 0 until Advise sets it.
         /// </summary>
         internal _IFeatureGuideEvents_SinkHelper() {
-            int num = 0;
-            this.m_dwCookie = num;
+            this.m_dwCookie = 0;
             this.m_OnApplyDelegate = null;
             this.m_OnPreviewDelegate = null;
             this.m_OnCancelDelegate = null;

@@ -41,22 +41,22 @@ namespace interop.DalviRa {
                     return;
                 }
                 int count = this.m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 >= count) {
                     return;
                 }
                 _IFeatureGuideStageEvents_SinkHelper eventSinkHelper;
                 while (true) {
-                    eventSinkHelper = (_IFeatureGuideStageEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                    eventSinkHelper = (_IFeatureGuideStageEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                     if (eventSinkHelper.m_OnPressedDelegate != null && eventSinkHelper.m_OnPressedDelegate.Equals(value)) {
                         break;
                     }
-                    num++;
-                    if (num >= count) {
+                    index++;
+                    if (index >= count) {
                         return;
                     }
                 }
-                this.m_aEventSinkHelpers.RemoveAt(num);
+                this.m_aEventSinkHelpers.RemoveAt(index);
                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                 // count was taken before removal. A value above 1 means other stage sinks still
                 // depend on the open connection point.
@@ -91,22 +91,22 @@ namespace interop.DalviRa {
                     return;
                 }
                 int count = this.m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 >= count) {
                     return;
                 }
                 _IFeatureGuideStageEvents_SinkHelper eventSinkHelper;
                 while (true) {
-                    eventSinkHelper = (_IFeatureGuideStageEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                    eventSinkHelper = (_IFeatureGuideStageEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                     if (eventSinkHelper.m_OnReleasedDelegate != null && eventSinkHelper.m_OnReleasedDelegate.Equals(value)) {
                         break;
                     }
-                    num++;
-                    if (num >= count) {
+                    index++;
+                    if (index >= count) {
                         return;
                     }
                 }
-                this.m_aEventSinkHelpers.RemoveAt(num);
+                this.m_aEventSinkHelpers.RemoveAt(index);
                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                 if (count > 1) {
                     return;

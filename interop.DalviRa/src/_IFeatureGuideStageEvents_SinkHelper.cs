@@ -28,8 +28,7 @@ namespace interop.DalviRa {
         }
 
         internal _IFeatureGuideStageEvents_SinkHelper() {
-            int num = 0;
-            this.m_dwCookie = num;
+            this.m_dwCookie = 0;
             this.m_OnPressedDelegate = null;
             this.m_OnReleasedDelegate = null;
         }

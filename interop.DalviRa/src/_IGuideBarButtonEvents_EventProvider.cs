@@ -45,15 +45,15 @@ internal sealed class _IGuideBarButtonEvents_EventProvider : _IGuideBarButtonEve
          // A null connection point means either no handler has been added yet or every handler has
          // been removed.
          if (m_ConnectionPoint == null) Init();
-         _IGuideBarButtonEvents_SinkHelper _IGuideBarButtonEvents_SinkHelper = new _IGuideBarButtonEvents_SinkHelper();
+         _IGuideBarButtonEvents_SinkHelper sinkHelper = new _IGuideBarButtonEvents_SinkHelper();
          int cookie = 0;
          // Advise comes before the helper is stored, so if it throws, no unadvised helper is left
          // in the list.
-         m_ConnectionPoint.Advise(_IGuideBarButtonEvents_SinkHelper, out cookie);
+         m_ConnectionPoint.Advise(sinkHelper, out cookie);
          // This cookie is the only key Unadvise accepts, so it is kept with the helper.
-         _IGuideBarButtonEvents_SinkHelper.m_dwCookie = cookie;
-         _IGuideBarButtonEvents_SinkHelper.m_OnPressedDelegate = value;
-         m_aEventSinkHelpers.Add(_IGuideBarButtonEvents_SinkHelper);
+         sinkHelper.m_dwCookie = cookie;
+         sinkHelper.m_OnPressedDelegate = value;
+         m_aEventSinkHelpers.Add(sinkHelper);
       }
       finally
       {
@@ -74,19 +74,19 @@ internal sealed class _IGuideBarButtonEvents_EventProvider : _IGuideBarButtonEve
          // does nothing.
          if (m_aEventSinkHelpers != null)
          {
-            // The count is taken before RemoveAt, so num <= 1 below means the list has just become
+            // The count is taken before RemoveAt, so count <= 1 below means the list has just become
             // empty.
-            int num = m_aEventSinkHelpers.Count;
-            for (int i = 0; i < num; i++)
+            int count = m_aEventSinkHelpers.Count;
+            for (int i = 0; i < count; i++)
             {
-               _IGuideBarButtonEvents_SinkHelper _IGuideBarButtonEvents_SinkHelper = (_IGuideBarButtonEvents_SinkHelper)m_aEventSinkHelpers[i];
-               if (_IGuideBarButtonEvents_SinkHelper.m_OnPressedDelegate != null && _IGuideBarButtonEvents_SinkHelper.m_OnPressedDelegate.Equals(value))
+               _IGuideBarButtonEvents_SinkHelper sinkHelper = (_IGuideBarButtonEvents_SinkHelper)m_aEventSinkHelpers[i];
+               if (sinkHelper.m_OnPressedDelegate != null && sinkHelper.m_OnPressedDelegate.Equals(value))
                {
                   m_aEventSinkHelpers.RemoveAt(i);
-                  m_ConnectionPoint.Unadvise(_IGuideBarButtonEvents_SinkHelper.m_dwCookie);
+                  m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                   // With no sinks left, the connection point is released and both fields are
                   // nulled, so the next add calls Init again.
-                  if (num <= 1)
+                  if (count <= 1)
                   {
                      Marshal.ReleaseComObject(m_ConnectionPoint);
                      m_ConnectionPoint = null;

@@ -24,8 +24,7 @@ namespace interop.DalviRa {
         /// and the cookie starts at 0 until it is advised.
         /// </summary>
         internal _IGuideBarButtonEvents_SinkHelper() {
-            int num = 0;
-            this.m_dwCookie = num;
+            this.m_dwCookie = 0;
             this.m_OnPressedDelegate = null;
         }
     }

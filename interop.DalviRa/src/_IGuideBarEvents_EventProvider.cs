@@ -41,22 +41,22 @@ namespace interop.DalviRa {
                     return;
                 }
                 int count = this.m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 >= count) {
                     return;
                 }
                 _IGuideBarEvents_SinkHelper eventSinkHelper;
                 while (true) {
-                    eventSinkHelper = (_IGuideBarEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                    eventSinkHelper = (_IGuideBarEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                     if (eventSinkHelper.m_OnCloseDelegate != null && eventSinkHelper.m_OnCloseDelegate.Equals(value)) {
                         break;
                     }
-                    num++;
-                    if (num >= count) {
+                    index++;
+                    if (index >= count) {
                         return;
                     }
                 }
-                this.m_aEventSinkHelpers.RemoveAt(num);
+                this.m_aEventSinkHelpers.RemoveAt(index);
                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                 // Other close handlers remain, so the shared connection point must stay advised.
                 if (count > 1) {

@@ -20,8 +20,7 @@ namespace interop.DalviRa {
         }
 
         internal _IGuideBarEvents_SinkHelper() {
-            int num = 0;
-            this.m_dwCookie = num;
+            this.m_dwCookie = 0;
             this.m_OnCloseDelegate = null;
         }
     }

@@ -35,12 +35,12 @@ internal sealed class _ISPEvents_EventProvider : _ISPEvents_Event, IDisposable
       try
       {
          if (m_ConnectionPoint == null) Init();
-         _ISPEvents_SinkHelper _ISPEvents_SinkHelper = new _ISPEvents_SinkHelper();
+         _ISPEvents_SinkHelper sinkHelper = new _ISPEvents_SinkHelper();
          int cookie = 0;
-         m_ConnectionPoint.Advise(_ISPEvents_SinkHelper, out cookie);
-         _ISPEvents_SinkHelper.m_dwCookie = cookie;
-         _ISPEvents_SinkHelper.m_OnEventDelegate = value;
-         m_aEventSinkHelpers.Add(_ISPEvents_SinkHelper);
+         m_ConnectionPoint.Advise(sinkHelper, out cookie);
+         sinkHelper.m_dwCookie = cookie;
+         sinkHelper.m_OnEventDelegate = value;
+         m_aEventSinkHelpers.Add(sinkHelper);
       }
       finally
       {
@@ -49,7 +49,7 @@ internal sealed class _ISPEvents_EventProvider : _ISPEvents_Event, IDisposable
    }
 
    /// <summary>
-   /// Removes only the first matching helper. num is read before removal, so num &lt;= 1 means the
+   /// Removes only the first matching helper. count is read before removal, so count &lt;= 1 means the
    /// last sink is gone.
    /// </summary>
    public void remove_OnEvent(_ISPEvents_OnEventEventHandler value)
@@ -59,17 +59,17 @@ internal sealed class _ISPEvents_EventProvider : _ISPEvents_Event, IDisposable
       {
          if (m_aEventSinkHelpers != null)
          {
-            int num = m_aEventSinkHelpers.Count;
-            for (int i = 0; i < num; i++)
+            int count = m_aEventSinkHelpers.Count;
+            for (int i = 0; i < count; i++)
             {
-               _ISPEvents_SinkHelper _ISPEvents_SinkHelper = (_ISPEvents_SinkHelper)m_aEventSinkHelpers[i];
-               if (_ISPEvents_SinkHelper.m_OnEventDelegate != null && _ISPEvents_SinkHelper.m_OnEventDelegate.Equals(value))
+               _ISPEvents_SinkHelper sinkHelper = (_ISPEvents_SinkHelper)m_aEventSinkHelpers[i];
+               if (sinkHelper.m_OnEventDelegate != null && sinkHelper.m_OnEventDelegate.Equals(value))
                {
                   m_aEventSinkHelpers.RemoveAt(i);
-                  m_ConnectionPoint.Unadvise(_ISPEvents_SinkHelper.m_dwCookie);
+                  m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                   // The last sink is gone, so the connection point is released and the state is
                   // reset for a later Init.
-                  if (num <= 1)
+                  if (count <= 1)
                   {
                      Marshal.ReleaseComObject(m_ConnectionPoint);
                      m_ConnectionPoint = null;

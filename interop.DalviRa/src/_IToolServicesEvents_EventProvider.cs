@@ -33,12 +33,12 @@ internal sealed class _IToolServicesEvents_EventProvider : _IToolServicesEvents_
       try
       {
          if (m_ConnectionPoint == null) Init();
-         _IToolServicesEvents_SinkHelper _IToolServicesEvents_SinkHelper = new _IToolServicesEvents_SinkHelper();
+         _IToolServicesEvents_SinkHelper sinkHelper = new _IToolServicesEvents_SinkHelper();
          int cookie = 0;
-         m_ConnectionPoint.Advise(_IToolServicesEvents_SinkHelper, out cookie);
-         _IToolServicesEvents_SinkHelper.m_dwCookie = cookie;
-         _IToolServicesEvents_SinkHelper.m_OnDoneDelegate = value;
-         m_aEventSinkHelpers.Add(_IToolServicesEvents_SinkHelper);
+         m_ConnectionPoint.Advise(sinkHelper, out cookie);
+         sinkHelper.m_dwCookie = cookie;
+         sinkHelper.m_OnDoneDelegate = value;
+         m_aEventSinkHelpers.Add(sinkHelper);
       }
       finally
       {
@@ -57,15 +57,15 @@ internal sealed class _IToolServicesEvents_EventProvider : _IToolServicesEvents_
       {
          if (m_aEventSinkHelpers != null)
          {
-            int num = m_aEventSinkHelpers.Count;
-            for (int i = 0; i < num; i++)
+            int count = m_aEventSinkHelpers.Count;
+            for (int i = 0; i < count; i++)
             {
-               _IToolServicesEvents_SinkHelper _IToolServicesEvents_SinkHelper = (_IToolServicesEvents_SinkHelper)m_aEventSinkHelpers[i];
-               if (_IToolServicesEvents_SinkHelper.m_OnDoneDelegate != null && _IToolServicesEvents_SinkHelper.m_OnDoneDelegate.Equals(value))
+               _IToolServicesEvents_SinkHelper sinkHelper = (_IToolServicesEvents_SinkHelper)m_aEventSinkHelpers[i];
+               if (sinkHelper.m_OnDoneDelegate != null && sinkHelper.m_OnDoneDelegate.Equals(value))
                {
                   m_aEventSinkHelpers.RemoveAt(i);
-                  m_ConnectionPoint.Unadvise(_IToolServicesEvents_SinkHelper.m_dwCookie);
-                  if (num <= 1)
+                  m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                  if (count <= 1)
                   {
                      Marshal.ReleaseComObject(m_ConnectionPoint);
                      m_ConnectionPoint = null;
